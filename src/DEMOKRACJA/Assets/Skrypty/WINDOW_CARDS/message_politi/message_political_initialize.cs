@@ -1,0 +1,50 @@
+using UnityEngine;
+
+public class message_political_initialize : MonoBehaviour {
+	
+	public static bool create = false;
+	public static bool exit = false;
+	
+	public Object instiateA;
+	public GameObject license_to_instiate;
+
+	public GameObject card1, card2, obramowanie;
+	
+	void Start () {
+		
+	}
+	
+	void Update () {
+		if (create == true) {
+
+			card1.SetActive(false);
+			card2.SetActive(false);
+			obramowanie.SetActive(false);
+
+			instiate_sondaz ();
+			create = false;
+		}
+		
+		if (exit == true) {
+			wylacz_instiate ();
+			exit = false;
+		}
+
+
+		
+	}
+	
+	public void instiate_sondaz(){
+
+
+
+
+		wylacz_instiate ();
+		GameManager.t_view = "Message_Political";
+		instiateA = Instantiate (license_to_instiate);
+	}
+	
+	public void wylacz_instiate(){
+		Destroy (instiateA);
+	}
+}
