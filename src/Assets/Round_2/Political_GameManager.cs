@@ -4,20 +4,10 @@ using System.Collections.Generic;
 
 public partial class Political_GameManager : MonoBehaviour {
 
-	private Miasta miasto;
-	private Pozycja pozycja;
-
-	public GameObject Karta5_position1;
-	public GameObject Karta5_position2;
-	public GameObject Karta5_position3;
-	public GameObject Karta5_position4;
-	public GameObject Karta5_position5;
-	public GameObject Karta5_position6;
 
 
 
-	public static int id;
-	public static Dictionary<int, Miasta> miasta;
+
 
 
 

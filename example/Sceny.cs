@@ -1,0 +1,70 @@
+// Część gospodarza (w grze robi to Unity): sceny MENU i POLITICAL z ich skryptami, prefabami list
+// i popupami, tak jak stałyby w plikach scen.
+using UnityEngine;
+using Prinovio.Examples;
+
+public static class Sceny
+{
+    public static void Zarejestruj()
+    {
+        Engine.RegisterScene("MENU", Menu);
+        Engine.RegisterScene("POLITICAL", Plansza);
+    }
+
+    static T Skrypt<T>() where T : Component, new()
+    {
+        return new GameObject(typeof(T).Name).AddComponent<T>();
+    }
+
+    static void Menu()
+    {
+        Skrypt<DEMOCRACY_MENU>();
+        Skrypt<MenuMusic>();
+        Skrypt<loading_initialize>().license_to_instiate = Engine.Prefab(new GameObject("loading"));
+    }
+
+    static void Plansza()
+    {
+        Skrypt<Political_GameManager>();
+        Political_Controller_Game gra = Skrypt<Political_Controller_Game>();
+        Menu_political menu = Skrypt<Menu_political>();
+        Skrypt<Mapa>();
+        Skrypt<Mapa_Colors>();
+
+        Skrypt<cards_initialize>().license_to_instiate = Lista<DynamicHeightCell_cards>();
+        Skrypt<cards_initialize_in_select>().license_to_instiate = Lista<DynamicHeightCell_cards_in_select>();
+        Skrypt<cards_initialize_in_city>().license_to_instiate = Lista<DynamicHeightCell_cards_in_city>();
+        Skrypt<cards_initialize_in_firma>().license_to_instiate = Lista<DynamicHeightCell_cards_in_firma>();
+        Skrypt<sondaz_initialize>().license_to_instiate = Lista<DynamicHeightCell_partia>();
+        Skrypt<score_initialize>().license_to_instiate = Lista<DynamicHeightCell_partia_score>();
+        Skrypt<score_initialize2>().license_to_instiate = Lista<DynamicHeightCell_partia_score>();
+        Skrypt<wyniki_parlamentarne_initialize>().license_to_instiate = Lista<DynamicHeightCell_wyniki_partia>();
+        Skrypt<wyniki_partia_in_miasto_initialize>().license_to_instiate = Lista<DynamicHeightCell_wyniki_partia>();
+        Skrypt<karty_in_wyniki_initialize>().license_to_instiate = Lista<DynamicHeightCell_cards_in_wyniki>();
+        Skrypt<karty_in_miasto_wyniki_initialize>().license_to_instiate = Lista<DynamicHeightCell_cards_in_miasto_wyniki>();
+        Skrypt<karty_in_prezydent_wyniki_initialize>().license_to_instiate = Lista<DynamicHeightCell_cards_in_miasto_wyniki>();
+        Skrypt<message_political_initialize>().license_to_instiate = Lista<DynamicHeightCell_message_political>();
+
+        Engine.Wire(gra, false);
+        Engine.Wire(menu, false);
+        Popup<Popup_rzut>(gra.popup_rzut);
+        Popup<wyniki_controller>(gra.wyniki_popup);
+        Popup<new_card_controller>(gra.new_card_panel);
+        Popup<ulepszenia_controller>(menu.ulepsz_popup);
+        Popup<select_politic>(menu.poup_select_politic);
+    }
+
+    // prefab listy: GameManager, którego wzorem wiersza jest komórka T
+    static GameObject Lista<T>() where T : DynamicHeightCell, new()
+    {
+        GameObject lista = Engine.Prefab(new GameObject("Lista_" + typeof(T).Name));
+        lista.AddComponent<GameManager>().wiersz = Engine.Prefab(new GameObject(typeof(T).Name)).AddComponent<T>();
+        return lista;
+    }
+
+    static void Popup<T>(GameObject popup) where T : Component, new()
+    {
+        popup.AddComponent<T>();
+        popup.SetActive(false);
+    }
+}
