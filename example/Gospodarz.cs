@@ -152,7 +152,7 @@ public static class Gospodarz
             {
                 zmiany.Add(e.Value[0] + " " + e.Value[1]);
             }
-            if (e.Value[2] != null && (!byl || stary[2] != e.Value[2]) && !(e.Key is GameObject))
+            if (e.Value[2] != null && (byl ? stary[2] ?? "" : "") != e.Value[2] && !(e.Key is GameObject))
             {
                 zmiany.Add(e.Value[0] + ": " + e.Value[2]);
             }

@@ -15,6 +15,11 @@ public class message_political_initialize : MonoBehaviour {
 	}
 	
 	void Update () {
+		if (exit == true) {
+			wylacz_instiate ();
+			exit = false;
+		}
+		
 		if (create == true) {
 
 			card1.SetActive(false);
@@ -23,11 +28,6 @@ public class message_political_initialize : MonoBehaviour {
 
 			instiate_sondaz ();
 			create = false;
-		}
-		
-		if (exit == true) {
-			wylacz_instiate ();
-			exit = false;
 		}
 
 
