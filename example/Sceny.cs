@@ -1,5 +1,5 @@
 // Część gospodarza (w grze robi to Unity): sceny MENU i POLITICAL z ich skryptami, prefabami list
-// i popupami, tak jak stałyby w plikach scen.
+// i popupami (ukrytymi na starcie), tak jak stałyby w plikach scen.
 using UnityEngine;
 using Prinovio.Examples;
 
@@ -52,6 +52,11 @@ public static class Sceny
         Popup<new_card_controller>(gra.new_card_panel);
         Popup<ulepszenia_controller>(menu.ulepsz_popup);
         Popup<select_politic>(menu.poup_select_politic);
+        foreach (GameObject ukryty in new[] { gra.popup_rzut2, gra.popup_rzut3, gra.pytajnik, gra.wyniki_parlament, gra.wyniki_prezydent,
+            gra.score_final, gra.new_card, gra.wyniki_button, menu.menu, menu.info_save_game })
+        {
+            ukryty.SetActive(false);
+        }
     }
 
     // prefab listy: GameManager, którego wzorem wiersza jest komórka T

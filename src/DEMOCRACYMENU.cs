@@ -2496,12 +2496,12 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 		if(audio_stan){
 			MenuMusic.AudioOff = true;
 			audio_stan = false;
-			audio_image.sprite =  Resources.Load<Sprite>("icon/on");
+			audio_image.sprite =  Resources.Load<Sprite>("icon/off");
 		} else
 		if(!audio_stan){
 			MenuMusic.Audiostart = true;
 			audio_stan = true;
-			audio_image.sprite =  Resources.Load<Sprite>("icon/off");
+			audio_image.sprite =  Resources.Load<Sprite>("icon/on");
 		}
 	}
 }

@@ -7,22 +7,27 @@ public class GameManager : MonoBehaviour {
 	public static int ilosc = 0;
 
 	public DynamicHeightCell wiersz; // wzór wiersza listy
+	private string widok; // t_view z chwili utworzenia listy (kilka list może powstać w jednej klatce)
+
+	void Awake () {
+		widok = t_view;
+	}
 
 	void Start () {
 		ilosc = 0;
-		if (t_view == "MojeKarty") {
+		if (widok == "MojeKarty") {
 			ilosc = Political_GameManager.partie [Political_GameManager.id_parti].cards.Count;
 		}
-		if (t_view == "Karty_miasto") {
+		if (widok == "Karty_miasto") {
 			ilosc = Political_GameManager.miasta [Political_GameManager.city_id].karty.Count;
 		}
-		if (t_view == "Partie") {
+		if (widok == "Partie") {
 			ilosc = Political_GameManager.partie_temp.Count;
 		}
-		if (t_view == "Message_Political") {
+		if (widok == "Message_Political") {
 			ilosc = Political_GameManager.message.Count;
 		}
-		if (t_view == "Wyniki_miasta" || t_view == "Miasto_wyniki_panel") {
+		if (widok == "Wyniki_miasta" || widok == "Miasto_wyniki_panel") {
 			ilosc = Political_GameManager.temp_card.Count;
 		}
 
