@@ -37,6 +37,7 @@ public static class Gospodarz
     public static List<string> Uruchom(string scena)
     {
         Sceny.Zarejestruj();
+        Engine.QuitRequested = false;
         Engine.LoadScene(scena);
         Engine.Frame();
         Klatki_(Klatki);

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -13,8 +14,32 @@ public static class Gra
     {
         Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "democracy-tests", Guid.NewGuid().ToString());
         UnityEngine.Random.InitState(seed);
+        return Restart();
+    }
+
+    // jak nowe uruchomienie programu: te same pliki, statyki od nowa
+    public static List<string> Restart()
+    {
         DEMOCRACY_MENU.scenario = false;
+        DEMOCRACY_MENU.audio_stan = true;
+        DEMOCRACY_MENU.Language = "EN";
+        SaveLoad.savedGames.Clear();
         return Gospodarz.Uruchom("MENU");
+    }
+
+    public static Partia Moja { get { return Political_GameManager.partie.Values.First(p => p.moja); } }
+
+    public static Partia Komputer { get { return Political_GameManager.partie.Values.First(p => !p.moja); } }
+
+    public static T Skrypt<T>() where T : MonoBehaviour
+    {
+        return Engine.Scripts().OfType<T>().First();
+    }
+
+    // rzut kostką: start, stop, ruch
+    public static List<string> Rzut()
+    {
+        return Klik("Political_Controller_Game.click_newround", "Political_Controller_Game.stop_losowanie", "Political_Controller_Game.stop_losowanie");
     }
 
     public static List<string> Klik(params string[] linie)

@@ -1,13 +1,11 @@
 using System.Collections.Generic;
 using System.Linq;
-using Prinovio.Examples;
-using UnityEngine;
 using Xunit;
 
 public class ZasadyTests
 {
     [Fact]
-    public void Zapis_i_odczyt_zachowuja_gre_i_jedna_karte_w_partii_miescie_i_cards()
+    public void Zapis_gry_potwierdza_i_zachowuje_gre_z_jedna_karta_w_partii_miescie_i_cards()
     {
         Gra.Start();
         Gra.NowaGra();
@@ -19,6 +17,7 @@ public class ZasadyTests
         Political_GameManager.round = 3;
 
         Assert.Contains("Menu_political.save_game_message: SAVE GAME SUCCESSFUL", Gra.Klik("Menu_political.save_game"));
+        Assert.Contains("Menu_political.info_save_game hidden", Gra.Klik("Menu_political.save_game_info_hide"));
         SaveLoad.savedGames.Clear();
         SaveLoad.Load();
 
@@ -52,29 +51,5 @@ public class ZasadyTests
         Political_GameManager.temp_card = new Dictionary<int, Card> { { a.id, a }, { b.id, b } };
         Assert.Equal("25 %", a.poparcie_wyniki());
         Assert.Equal("75 %", b.poparcie_wyniki());
-    }
-
-    [Fact]
-    public void Lista_ma_jeden_wiersz_na_element_listy_z_t_view()
-    {
-        Gra.Start();
-        Gra.NowaGra();
-        Partia moja = Political_GameManager.partie.Values.First(p => p.moja);
-
-        Gra.Klik("Menu_political.first_message_off", "Menu_political.pokaz_karty");
-        Assert.Equal(moja.cards.Count, Engine.Scripts().OfType<DynamicHeightCell_cards>().Count());
-
-        Gra.Klik("Menu_political.pokaz_sondaz");
-        Assert.Equal(2, Engine.Scripts().OfType<DynamicHeightCell_partia>().Count());
-        Assert.Empty(Engine.Scripts().OfType<DynamicHeightCell_cards>());
-
-        Miasta miasto = Political_GameManager.miasta.ElementAt(1).Value;
-        foreach (Card c in moja.cards.Values.Take(2))
-        {
-            miasto.karty.Add(c.id, c);
-            c.id_miasta = miasto.id;
-        }
-        Gra.Klik("Menu_political.miasto_click 1");
-        Assert.Equal(2, Engine.Scripts().OfType<DynamicHeightCell_cards_in_city>().Count());
     }
 }

@@ -15,14 +15,13 @@ namespace UnityEngine
         static readonly Dictionary<string, Action> scenes = new Dictionary<string, Action>();
         static string pending;
         internal static int frameCount;
-        internal static bool quit;
 
         static readonly Type[] wired = { typeof(Text), typeof(Image), typeof(Button), typeof(GameObject), typeof(Transform), typeof(AudioSource) };
         const BindingFlags all = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
         public static string ActiveScene { get; private set; }
 
-        public static bool QuitRequested { get { return quit; } }
+        public static bool QuitRequested { get; set; }
 
         public static void RegisterScene(string name, Action build)
         {

@@ -122,7 +122,7 @@ namespace UnityEngine
 
         public static void Quit()
         {
-            Engine.quit = true;
+            Engine.QuitRequested = true;
         }
 
         public static void LoadLevel(string name)
