@@ -53,7 +53,8 @@ public static class Sceny
         Popup<ulepszenia_controller>(menu.ulepsz_popup);
         Popup<select_politic>(menu.poup_select_politic);
         foreach (GameObject ukryty in new[] { gra.popup_rzut2, gra.popup_rzut3, gra.pytajnik, gra.wyniki_parlament, gra.wyniki_prezydent,
-            gra.score_final, gra.new_card, gra.wyniki_button, menu.menu, menu.info_save_game })
+            gra.score_final, gra.new_card, gra.wyniki_button, menu.menu, menu.info_save_game,
+            gra.pionek1, gra.pionek2, gra.pionek3, gra.pionek4, gra.pionek5, gra.pionek6 })
         {
             ukryty.SetActive(false);
         }

@@ -36,6 +36,12 @@ public class PlanszaTests
                 Assert.Equal(21, Political_GameManager.miasta.Count);
                 Assert.Contains("Mapa.Karta1_name: " + Political_GameManager.miasta.First().Value.name, ekran);
                 Assert.Contains("Mapa.Karta22_name: " + Political_GameManager.miasta.Last().Value.name, ekran);
+                Assert.Contains("DynamicHeightCell_message_political[1].m_rowNumberText: Welcome to the game! Have fun!", ekran);
+                Political_Controller_Game gra = Gra.Skrypt<Political_Controller_Game>();
+                Assert.True(gra.pionek2.activeSelf);
+                Assert.False(gra.pionek3.activeSelf);
+                Assert.Equal("partie/" + Political_GameManager.partie.ElementAt(1).Value.logo, gra.pionek2_image.sprite.name);
+                Assert.Contains("Menu_political.first_message hidden", Gra.Klik("Menu_political.first_message_off"));
             }
         }
     }
@@ -188,7 +194,6 @@ public class TuraTests
         Gra.Start();
         Gra.NowaGra();
         Partia moja = Gra.Moja;
-        Assert.Equal(Political_GameManager.message.Count, Engine.Scripts().OfType<DynamicHeightCell_message_political>().Count());
         Gra.Klik("Menu_political.first_message_off");
 
         List<string> sondaz = Gra.Klik("Menu_political.pokaz_sondaz");
