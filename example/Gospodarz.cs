@@ -40,7 +40,7 @@ public static class Gospodarz
         Engine.QuitRequested = false;
         Engine.LoadScene(scena);
         Engine.Frame();
-        Klatki_(Klatki);
+        PuscKlatki(Klatki);
         return Ekran();
     }
 
@@ -79,7 +79,7 @@ public static class Gospodarz
             Exception powod = e is TargetInvocationException ? e.InnerException : e;
             Console.Error.WriteLine(linia.Trim() + ": " + powod.GetType().Name + ": " + powod.Message);
         }
-        Klatki_(Klatki);
+        PuscKlatki(Klatki);
         if (Engine.ActiveScene != scena)
         {
             return Ekran();
@@ -87,7 +87,7 @@ public static class Gospodarz
         return Zmiany(przed, Stan());
     }
 
-    static void Klatki_(int ile)
+    static void PuscKlatki(int ile)
     {
         for (int i = 0; i < ile && !Engine.QuitRequested; i++)
         {
