@@ -37,8 +37,6 @@ namespace UnityEngine
         internal bool destroyed;
         public Transform transform;
 
-        public GameObject() : this("GameObject") { }
-
         public GameObject(string name)
         {
             this.name = name;
@@ -87,11 +85,6 @@ namespace UnityEngine
         public GameObject gameObject;
 
         public Transform transform { get { return gameObject.transform; } }
-
-        public T GetComponent<T>() where T : Component, new()
-        {
-            return gameObject.GetComponent<T>();
-        }
     }
 
     public class Behaviour : Component
