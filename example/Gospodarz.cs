@@ -61,6 +61,12 @@ public static class Gospodarz
             Console.Error.WriteLine("unknown: " + linia.Trim());
             return new List<string>();
         }
+        Button przycisk;
+        if (Sceny.Przyciski.TryGetValue(m.Groups[1].Value + "." + m.Groups[3].Value + " " + m.Groups[4].Value.Trim(), out przycisk) && !przycisk.interactable)
+        {
+            Console.Error.WriteLine("not interactable: " + linia.Trim());
+            return new List<string>();
+        }
 
         string scena = Engine.ActiveScene;
         Dictionary<Object, string[]> przed = Stan();

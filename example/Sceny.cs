@@ -1,10 +1,15 @@
 // Część gospodarza (w grze robi to Unity): sceny MENU i POLITICAL z ich skryptami, prefabami list
 // i popupami (ukrytymi na starcie), tak jak stałyby w plikach scen.
+using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.UI;
 using Prinovio.Examples;
 
 public static class Sceny
 {
+    // przyciski, które kod blokuje: kliknięcie, które przez nie idzie, i sam przycisk
+    public static Dictionary<string, Button> Przyciski = new Dictionary<string, Button>();
+
     public static void Zarejestruj()
     {
         Engine.RegisterScene("MENU", Menu);
@@ -18,7 +23,16 @@ public static class Sceny
 
     static void Menu()
     {
-        Skrypt<DEMOCRACY_MENU>();
+        DEMOCRACY_MENU menu = Skrypt<DEMOCRACY_MENU>();
+        Engine.Wire(menu, false);
+        // napisy przycisków pierwszego ekranu, jak w pliku sceny
+        menu.menu_new_game.text = "NEW GAME";
+        menu.menu_random_game.text = "RANDOM GAME";
+        menu.menu_load_game.text = "LOAD GAME";
+        menu.menu_stats.text = "STATS";
+        menu.menu_exit.text = "EXIT";
+        Przyciski["DEMOCRACY_MENU.select_city_gotogame 2"] = menu.city_2;
+        Przyciski["DEMOCRACY_MENU.select_city_gotogame 3"] = menu.city_3;
         Skrypt<MenuMusic>();
         Skrypt<loading_initialize>().license_to_instiate = Engine.Prefab(new GameObject("loading"));
     }

@@ -8,12 +8,13 @@ public class MenuTests
     [Fact]
     public void Jezyk_zmienia_teksty_menu_i_zostaje_po_restarcie()
     {
-        Gra.Start();
+        Assert.Equal(new[] { "== MENU ==", "DEMOCRACY_MENU.menu_new_game: NEW GAME", "DEMOCRACY_MENU.menu_random_game: RANDOM GAME",
+            "DEMOCRACY_MENU.menu_load_game: LOAD GAME", "DEMOCRACY_MENU.menu_stats: STATS", "DEMOCRACY_MENU.menu_exit: EXIT" }, Gra.Start());
         Assert.Contains("DEMOCRACY_MENU.menu_new_game: NOWA GRA", Gra.Klik("DEMOCRACY_MENU.language_pl"));
         Gra.Restart();
         Assert.Equal("PL", DEMOCRACY_MENU.Language);
         Assert.Contains("DEMOCRACY_MENU.map_select_header: WYBIERZ MAPE", Gra.Klik("DEMOCRACY_MENU.select_city_show"));
-        Assert.Contains("DEMOCRACY_MENU.menu_new_game: NEW GAME", Gra.Klik("DEMOCRACY_MENU.language_en"));
+        Assert.Contains("DEMOCRACY_MENU.menu_new_game: NEW GAME", Gra.Klik("DEMOCRACY_MENU.language_pl", "DEMOCRACY_MENU.language_en"));
         Gra.Restart();
         Assert.Equal("EN", DEMOCRACY_MENU.Language);
     }
@@ -41,6 +42,7 @@ public class MenuTests
         Assert.Contains("DEMOCRACY_MENU.city_pop_text_country: USA", usa);
         Assert.Contains("DEMOCRACY_MENU.city_2: not interactable", usa);
         Assert.Contains("DEMOCRACY_MENU.city_3: not interactable", usa);
+        Assert.Empty(Gra.Klik("DEMOCRACY_MENU.select_city_gotogame 2"));
 
         List<string> polska = Gra.Klik("DEMOCRACY_MENU.next_country");
         Assert.Contains("DEMOCRACY_MENU.city_pop_flag: sprite political/poland", polska);
@@ -52,6 +54,10 @@ public class MenuTests
         Assert.Contains("DEMOCRACY_MENU.city_pop_text_country: USA", Gra.Klik("DEMOCRACY_MENU.next_country"));
         Assert.Contains("DEMOCRACY_MENU.city_pop_text_country: Germany", Gra.Klik("DEMOCRACY_MENU.back_country"));
         Assert.Contains("DEMOCRACY_MENU.city_pop hidden", Gra.Klik("DEMOCRACY_MENU.select_city_hide"));
+
+        PlayerPrefs.SetInt("US", 1);
+        Assert.Contains("DEMOCRACY_MENU.header: SELECT TYPE OF GAME", Gra.Klik("DEMOCRACY_MENU.select_city_show", "DEMOCRACY_MENU.select_city_gotogame 2"));
+        Assert.Empty(Gra.Klik("DEMOCRACY_MENU.select_city_gotogame 3"));
     }
 
     [Fact]

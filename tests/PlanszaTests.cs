@@ -31,6 +31,7 @@ public class PlanszaTests
             for (int mapa = 1; mapa <= 3; mapa++)
             {
                 Gra.Start();
+                PlayerPrefs.SetInt(new[] { "US", "PL", "UK", "DE" }[kraj], 2);
                 List<string> ekran = Gra.NowaGra(kraj, mapa);
                 Assert.Equal(kraj, DEMOCRACY_MENU.country);
                 Assert.Equal(21, Political_GameManager.miasta.Count);
