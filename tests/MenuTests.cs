@@ -90,6 +90,15 @@ public class MenuTests
         Political_GameManager.round = 4;
         string[] partie = Political_GameManager.partie.Values.Select(p => p.name).ToArray();
         Gra.Klik("Menu_political.save_game", "Menu_political.MENU_EXIT_CLICK");
+        // gra z dwoma komputerami, wyjście w ruchu trzeciej partii
+        Gra.Klik("DEMOCRACY_MENU.select_city_show", "DEMOCRACY_MENU.select_city_gotogame 1", "DEMOCRACY_MENU.pop_new_game_next_external",
+            "DEMOCRACY_MENU.pop_new_game_next_external", "DEMOCRACY_MENU.pop_new_game_next");
+        Gra.Klik(Enumerable.Repeat("DEMOCRACY_MENU.pop_new_game_next_external", 4).ToArray());
+        Gra.Rzut();
+        Gra.Klik(Gra.Skrypt<Political_Controller_Game>().pytajnik.activeSelf ? "Political_Controller_Game.pytajnik_exit" : "Political_Controller_Game.exit_rzut");
+        Gra.Klik("Political_Controller_Game.skip_round");
+        Assert.Equal(2, Political_GameManager.actual_player);
+        Gra.Klik("Menu_political.MENU_EXIT_CLICK");
 
         List<string> ekran = Gra.Klik("DEMOCRACY_MENU.LoadGame");
         Assert.Equal("== POLITICAL ==", ekran[0]);

@@ -216,12 +216,20 @@ public class TuraTests
             miasto.wyniki.Add(c);
             c.id_miasta = miasto.id;
         }
+        Card obca = Gra.Komputer.cards.Values.First(), moja0 = moja.cards.Values.First();
+        miasto.karty.Add(obca.id, obca);
+        miasto.wyniki.Add(obca);
         List<string> info = Gra.Klik("Menu_political.miasto_click 1");
         Assert.Contains("Menu_political.city_info_name: 2. Las Vegas", info);
         Assert.Contains("Menu_political.city_info_cost: STAY(REPUTATION):    9", info);
-        Assert.Equal(2, Engine.Scripts().OfType<DynamicHeightCell_cards_in_city>().Count());
+        Assert.Equal(3, Engine.Scripts().OfType<DynamicHeightCell_cards_in_city>().Count());
+        Gra.Klik("DynamicHeightCell_cards_in_city[" + WyboryTests.Wiersz<DynamicHeightCell_cards_in_city>(obca) + "].click");
+        Assert.True(obca.selected);
         Gra.Klik("Menu_political.pokaz_sondaz");
-        Assert.Equal(2, Engine.Scripts().OfType<DynamicHeightCell_cards_in_miasto_wyniki>().Count());
+        Assert.Equal(3, Engine.Scripts().OfType<DynamicHeightCell_cards_in_miasto_wyniki>().Count());
+        Gra.Klik("DynamicHeightCell_cards_in_miasto_wyniki[" + WyboryTests.Wiersz<DynamicHeightCell_cards_in_miasto_wyniki>(moja0) + "].click");
+        Assert.False(obca.selected);
+        Assert.True(moja0.selected);
         Assert.Empty(Engine.Scripts().OfType<DynamicHeightCell_cards_in_city>());
 
         Assert.Contains("Menu_political.city_info hidden", Gra.Klik("Menu_political.czerwony_click"));
@@ -236,7 +244,7 @@ public class TuraTests
         List<string> menu = Gra.Klik("Menu_political.czerwony_click");
         Assert.Contains("Menu_political.menu shown", menu);
         Assert.Contains("Menu_political.menu_round: Until the end the game rounds:  15", menu);
-        Assert.Equal(2, Engine.Scripts().OfType<DynamicHeightCell_partia_score>().Count());
+        Assert.Equal(new[] { true, false }, Engine.Scripts().OfType<DynamicHeightCell_partia_score>().Select(w => w.win.gameObject.activeSelf));
         Assert.Contains("Menu_political.menu hidden", Gra.Klik("Menu_political.exit_menu"));
         Assert.Empty(Engine.Scripts().OfType<DynamicHeightCell_partia_score>());
         Assert.Equal("== MENU ==", Gra.Klik("Menu_political.MENU_EXIT_CLICK")[0]);
@@ -264,6 +272,7 @@ public class TuraTests
             List<string> koniec = Gra.Klik("Political_Controller_Game.exit_rzut");
             Assert.Contains("Political_Controller_Game.score_final shown", koniec);
             Assert.Contains("DynamicHeightCell_partia_score[0].m_rowNumberText: " + Gra.Moja.name + "  (Player1) ", koniec);
+            Assert.True(Engine.Scripts().OfType<DynamicHeightCell_partia_score>().First().win.gameObject.activeSelf);
             Assert.Equal(gra, PlayerPrefs.GetInt("US_win"));
             Assert.Equal(System.Math.Min(gra, 2), PlayerPrefs.GetInt("US"));
             Assert.Equal("== MENU ==", Gra.Klik("Menu_political.score_final_exit")[0]);

@@ -282,7 +282,7 @@ public partial class Political_GameManager : MonoBehaviour
 	void CreateParties ()
 	{
 		partie = DEMOCRACY_MENU.PartieDoGry;
-		id_parti = partie.ElementAt (actual_player).Value.id;
+		id_parti = partie.ElementAt (0).Value.id;
 
 	}
 }

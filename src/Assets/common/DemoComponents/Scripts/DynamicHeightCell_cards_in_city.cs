@@ -29,10 +29,10 @@ namespace Prinovio.Examples{
 		public void click()
 		{
 			if (Political_GameManager.cards.ContainsKey (Political_GameManager.selected_id)) {
-				Political_GameManager.partie[Political_GameManager.id_parti].cards[Political_GameManager.selected_id].selected=false;
+				Political_GameManager.cards[Political_GameManager.selected_id].selected=false;
 			}
 			Political_GameManager.selected_id=Convert.ToInt32(id.text);
-			Political_GameManager.partie[Political_GameManager.id_parti].cards[Political_GameManager.selected_id].selected=true;
+			Political_GameManager.cards[Political_GameManager.selected_id].selected=true;
 
 		}
         public void show_popup()

@@ -26,9 +26,9 @@ public class score_initialize : MonoBehaviour {
 
 
 
-			Political_GameManager.partie_temp.ElementAt(0).Value.select = true;
 
 			instiate_sondaz ();
+			Political_GameManager.partie_temp.ElementAt(0).Value.select = true;
 			create = false;
 			exist = true;
 		}

@@ -27,9 +27,9 @@ public class score_initialize2 : MonoBehaviour {
 			
 			
 			
-			Political_GameManager.partie_temp.ElementAt(0).Value.select = true;
 			
 			instiate_sondaz ();
+			Political_GameManager.partie_temp.ElementAt(0).Value.select = true;
 			create = false;
 			exist = true;
 		}
