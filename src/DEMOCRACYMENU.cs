@@ -1553,7 +1553,7 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 					p1.leader_name="Player1";
 				}
 			}
-			if(p2.name != "q"){
+			if(p2.name != "q" && pop_new_game_control_players > 1){
 				p2.moja = true;
 				PartieDoGry.Add(p2.id,p2);
 				if(Language == "PL"){
@@ -1563,7 +1563,7 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 					p2.leader_name="Player2";
 				}
 			}
-			if(p3.name != "q"){
+			if(p3.name != "q" && pop_new_game_control_players > 2){
 				p3.moja = true;
 				PartieDoGry.Add(p3.id,p3);
 				if(Language == "PL"){
@@ -1573,7 +1573,7 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 					p3.leader_name="Player3";
 				}
 			}
-			if(p4.name != "q"){
+			if(p4.name != "q" && pop_new_game_control_players > 3){
 				p4.moja = true;
 				PartieDoGry.Add(p4.id,p4);
 				if(Language == "PL"){
@@ -1583,7 +1583,7 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 					p4.leader_name="Player4";
 				}
 			}
-			if(p5.name != "q"){
+			if(p5.name != "q" && pop_new_game_control_players > 4){
 				p5.moja = true;
 				PartieDoGry.Add(p5.id,p5);
 				if(Language == "PL"){
@@ -1937,6 +1937,7 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 		set_usa();
 		city_pop.SetActive(true);
 		random_game = true;	
+		country =0;
 	}
 	
 	public void select_city_hide(){

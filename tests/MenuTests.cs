@@ -64,6 +64,7 @@ public class MenuTests
     public void Losowa_gra_daje_plansze_z_wybrana_partia_i_jedna_lub_dwiema_partiami_komputera()
     {
         Gra.Start();
+        Gra.Klik("DEMOCRACY_MENU.show_statistics", "DEMOCRACY_MENU.next_country_stat", "DEMOCRACY_MENU.hide_statistics");
         Gra.Klik("DEMOCRACY_MENU.select_city_show_random_game", "DEMOCRACY_MENU.select_city_gotogame 1");
         Assert.Contains("DEMOCRACY_MENU.partia_logo: sprite partie/Libertarian", Gra.Klik("DEMOCRACY_MENU.NextParties", "DEMOCRACY_MENU.NextParties"));
         Assert.Contains("DEMOCRACY_MENU.partia_logo: sprite partie/Democratic-Party", Gra.Klik("DEMOCRACY_MENU.BackParties"));

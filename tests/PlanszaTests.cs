@@ -21,6 +21,15 @@ public class PlanszaTests
             Assert.True(p.cards.Values.Sum(c => c.sila) >= 15);
             Assert.All(p.cards.Values, c => Assert.Equal(p.id, c.id_parti));
         }
+
+        Gra.Klik("Menu_political.MENU_EXIT_CLICK", "DEMOCRACY_MENU.select_city_show", "DEMOCRACY_MENU.select_city_gotogame 1",
+            "DEMOCRACY_MENU.pop_new_game_next_external", "DEMOCRACY_MENU.pop_new_game_next");
+        Gra.Klik(Enumerable.Repeat("DEMOCRACY_MENU.pop_new_game_next_external", 4).ToArray());
+        Gra.Klik(Enumerable.Repeat("DEMOCRACY_MENU.pop_new_game_back_external", 4).ToArray());
+        Assert.Contains("DEMOCRACY_MENU.pop_new_game_text: 1", Gra.Klik("DEMOCRACY_MENU.pop_new_game_back"));
+        Gra.Klik(Enumerable.Repeat("DEMOCRACY_MENU.pop_new_game_next_external", 5).ToArray());
+        Assert.Equal(2, Political_GameManager.partie.Count);
+        Assert.Single(Political_GameManager.partie.Values, p => p.moja);
     }
 
     [Fact]
