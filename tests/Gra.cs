@@ -36,6 +36,12 @@ public static class Gra
         return Engine.Scripts().OfType<T>().First();
     }
 
+    // numer wiersza listy, który pokazuje tę kartę
+    public static int Wiersz<T>(Card karta) where T : Prinovio.Examples.DynamicHeightCell
+    {
+        return Engine.Scripts().OfType<T>().ToList().FindIndex(c => c.id.text == karta.id.ToString());
+    }
+
     // rzut kostką: start, stop, ruch
     public static List<string> Rzut()
     {

@@ -232,11 +232,11 @@ public class TuraTests
         Assert.Contains("Menu_political.city_info_name: 2. Las Vegas", info);
         Assert.Contains("Menu_political.city_info_cost: STAY(REPUTATION):    9", info);
         Assert.Equal(3, Engine.Scripts().OfType<DynamicHeightCell_cards_in_city>().Count());
-        Gra.Klik("DynamicHeightCell_cards_in_city[" + WyboryTests.Wiersz<DynamicHeightCell_cards_in_city>(obca) + "].click");
+        Gra.Klik("DynamicHeightCell_cards_in_city[" + Gra.Wiersz<DynamicHeightCell_cards_in_city>(obca) + "].click");
         Assert.True(obca.selected);
         Gra.Klik("Menu_political.pokaz_sondaz");
         Assert.Equal(3, Engine.Scripts().OfType<DynamicHeightCell_cards_in_miasto_wyniki>().Count());
-        Gra.Klik("DynamicHeightCell_cards_in_miasto_wyniki[" + WyboryTests.Wiersz<DynamicHeightCell_cards_in_miasto_wyniki>(moja0) + "].click");
+        Gra.Klik("DynamicHeightCell_cards_in_miasto_wyniki[" + Gra.Wiersz<DynamicHeightCell_cards_in_miasto_wyniki>(moja0) + "].click");
         Assert.False(obca.selected);
         Assert.True(moja0.selected);
         Assert.Empty(Engine.Scripts().OfType<DynamicHeightCell_cards_in_city>());

@@ -50,11 +50,6 @@ public class WyboryTests
         Assert.Equal(new[] { "2:3", "4:2", "6:1" }, rodzaje);
     }
 
-    public static int Wiersz<T>(Card karta) where T : DynamicHeightCell
-    {
-        return Engine.Scripts().OfType<T>().ToList().FindIndex(c => c.id.text == karta.id.ToString());
-    }
-
     static (Card, Card) DwieKarty(Miasta miasto, int silaGracza, int silaKomputera)
     {
         Card a = Gra.Moja.cards.Values.First(), b = Gra.Komputer.cards.Values.First();
@@ -92,7 +87,7 @@ public class WyboryTests
         Assert.Equal(1, PlayerPrefs.GetInt("US_win_wybory"));
         Assert.Equal(1, Political_Controller_Game.wybory_rodzaj);
         Gra.Klik("Political_Controller_Game.wybory_show");
-        Gra.Klik("DynamicHeightCell_cards_in_wyniki[" + Wiersz<DynamicHeightCell_cards_in_wyniki>(b) + "].click");
+        Gra.Klik("DynamicHeightCell_cards_in_wyniki[" + Gra.Wiersz<DynamicHeightCell_cards_in_wyniki>(b) + "].click");
         Assert.True(b.selected);
         Gra.Klik("Political_Controller_Game.wybory_exit");
 
