@@ -85,20 +85,20 @@ public class wyniki_controller : MonoBehaviour {
 	{
 						city_name.text = Political_GameManager.miasta.ElementAt (selected).Value.name;
 						city_card_name.text = Political_GameManager.miasta.ElementAt (selected).Value.name;
-						city_card_image.sprite = (Sprite)Resources.Load<Sprite> ("miasta/" + Political_GameManager.miasta.ElementAt (selected).Value.logo);
-						city_card_quality.sprite = (Sprite)Resources.Load<Sprite> ("star/" + Political_GameManager.miasta.ElementAt (selected).Value.power);
+						city_card_image.sprite = Resources.Load<Sprite> ("miasta/" + Political_GameManager.miasta.ElementAt (selected).Value.logo);
+						city_card_quality.sprite = Resources.Load<Sprite> ("star/" + Political_GameManager.miasta.ElementAt (selected).Value.power);
 						city_card_owner.text = Political_GameManager.miasta.ElementAt (selected).Value.rzadzacy ();
 			if(Political_GameManager.miasta.ElementAt (selected).Value.owner_id>0)
 			{
 							card_name.text =Political_GameManager.cards[Political_GameManager.miasta.ElementAt (selected).Value.owner_id].name;
-							card_photo.sprite = (Sprite)Resources.Load<Sprite> ("politycy/" +Political_GameManager.cards[Political_GameManager.miasta.ElementAt (selected).Value.owner_id].logo);
-							card_quality.sprite = (Sprite)Resources.Load<Sprite> ("star/" +Political_GameManager.cards[Political_GameManager.miasta.ElementAt (selected).Value.owner_id].sila);
+							card_photo.sprite = Resources.Load<Sprite> ("politycy/" +Political_GameManager.cards[Political_GameManager.miasta.ElementAt (selected).Value.owner_id].logo);
+							card_quality.sprite = Resources.Load<Sprite> ("star/" +Political_GameManager.cards[Political_GameManager.miasta.ElementAt (selected).Value.owner_id].sila);
 			}
 			else
 			{
 				card_name.text ="N/A";
-				card_photo.sprite = (Sprite)Resources.Load<Sprite> ("politycy/brak");
-				card_quality.sprite = (Sprite)Resources.Load<Sprite> ("star/0");
+				card_photo.sprite = Resources.Load<Sprite> ("politycy/brak");
+				card_quality.sprite = Resources.Load<Sprite> ("star/0");
 			}
 
 	}
