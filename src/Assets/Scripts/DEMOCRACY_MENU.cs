@@ -151,8 +151,7 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 				}
 			}
 			before_game();
-			rnd = Random.Range (12, 20);
-			pop_new_game_rounds = rnd;
+			pop_new_game_rounds = Random.Range (12, 20);
 			Application.LoadLevel ("POLITICAL");
 		} else {
 			PartieDoGry.Clear ();
@@ -173,8 +172,7 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 				}
 			}
 			before_game();
-			rnd = Random.Range (10, 20);
-			pop_new_game_rounds = rnd;
+			pop_new_game_rounds = Random.Range (10, 20);
 			Application.LoadLevel ("POLITICAL");
 		}
 
@@ -182,156 +180,127 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 	
 	public void CreatePartiesPL(){//PL
     	nowa_partia = new Partia("SLD","sld","Leszek Miller");
-		Color32 colorP = new Color32(255, 000, 000, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(255, 000, 000, 255);
 		partiePL.Add(nowa_partia.id,nowa_partia);
 		
 		nowa_partia = new Partia("PSL","psl","Waldemar Pawlak");	
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(144, 200, 5, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(144, 200, 5, 255);
 		
 		nowa_partia = new Partia("KORWiN","korwin","J.Korwin-Mikke");
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(110, 110, 110, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(110, 110, 110, 255);
 
 		nowa_partia = new Partia("NOWOCZESNAPL","nowoczesna","Ryszard Petru");
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(25, 25, 112, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(25, 25, 112, 255);
 
 		nowa_partia = new Partia("PO","po","Ewa Kopacz");	
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(204, 204, 255, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(204, 204, 255, 255);
 
 		nowa_partia = new Partia("PiS","pis","Jarosław Kaczyński");	
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(255, 165, 79, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(255, 165, 79, 255);
 
 		nowa_partia = new Partia("Ruch Narodowy","ruchnarodowy","Robert Winnicki");	
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(51, 102, 0, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(51, 102, 0, 255);
 
 		nowa_partia = new Partia("KNP","knp","Michał Marusik");	
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(102, 0, 102, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(102, 0, 102, 255);
 
 	}
 
 	public void CreatePartiesUS(){//USA
 		nowa_partia = new Partia("Republican Party","Republican","Reince Priebus");
-		Color32 colorP = new Color32(255, 000, 000, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(255, 000, 000, 255);
 		partiePL.Add(nowa_partia.id,nowa_partia);
 		
 		nowa_partia = new Partia("Democratic Party","Democratic-Party","Waldemar Pawlak");	
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(144, 200, 5, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(144, 200, 5, 255);
 		
 		nowa_partia = new Partia("Libertarian Party","Libertarian","Ewa Kopacz");
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(204, 204, 255, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(204, 204, 255, 255);
 
 		nowa_partia = new Partia("Vermont Progressive","Vermont","J.Korwin-Mikke");
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(102, 0, 102, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(102, 0, 102, 255);
 
 		nowa_partia = new Partia("Working Families","Families","Ryszard Petru");
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(25, 25, 112, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(25, 25, 112, 255);
 
 		nowa_partia = new Partia("Green Party","Green_Party","Jarosław Kaczyński");	
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(255, 165, 79, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(255, 165, 79, 255);
 
 		nowa_partia = new Partia("Constitution Party","Constitution","Robert Winnicki");	
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(51, 102, 0, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(51, 102, 0, 255);
 	}
 
 	public void CreatePartiesUK(){//UK
 		nowa_partia = new Partia("Conservative Party","Conservative","Reince Priebus");
-		Color32 colorP = new Color32(255, 000, 000, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(255, 000, 000, 255);
 		partiePL.Add(nowa_partia.id,nowa_partia);
 		
 		nowa_partia = new Partia("Labour Party","Labour","Waldemar Pawlak");	
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(144, 200, 5, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(144, 200, 5, 255);
 		
 		nowa_partia = new Partia("Scottish National Party","SNP","Ewa Kopacz");
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(204, 204, 255, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(204, 204, 255, 255);
 
 		nowa_partia = new Partia("Liberal Democrats","LD","J.Korwin-Mikke");
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(102, 0, 102, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(102, 0, 102, 255);
 
 		nowa_partia = new Partia("Democratic Unionist Party","DUP","Ryszard Petru");
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(25, 25, 112, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(25, 25, 112, 255);
 
 		nowa_partia = new Partia("UK Independence Party","UKIP_logo","Jarosław Kaczyński");	
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(255, 165, 79, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(255, 165, 79, 255);
 
 		nowa_partia = new Partia("Ulster Unionist Party","Ulster","Robert Winnicki");	
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(51, 102, 0, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(51, 102, 0, 255);
 	}
 	
 	public void CreatePartiesGermany(){//DE
 		nowa_partia = new Partia("Christian Democratic Union","CDU","Reince Priebus");
-		Color32 colorP = new Color32(204, 204, 255, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(204, 204, 255, 255);
 		partiePL.Add(nowa_partia.id,nowa_partia);
 		
 		nowa_partia = new Partia("Christian Social Union","ChristianSU","Waldemar Pawlak");	
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(144, 200, 5, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(144, 200, 5, 255);
 		
 		nowa_partia = new Partia("Social Democratic Party","SPDDE","Ewa Kopacz");
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(255, 000, 000, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(255, 000, 000, 255);
 
 		nowa_partia = new Partia("The Left","Left","J.Korwin-Mikke");
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(102, 0, 102, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(102, 0, 102, 255);
 		
 		nowa_partia = new Partia("Alliance '90/The Greens","Alliance","Ryszard Petru");
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(25, 25, 112, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(25, 25, 112, 255);
 
 		nowa_partia = new Partia("Alternative for Germany","Alternative","Jarosław Kaczyński");	
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(255, 165, 79, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(255, 165, 79, 255);
 
 		nowa_partia = new Partia("Free Democratic Party","Freien_Demokraten","Robert Winnicki");	
 		partiePL.Add(nowa_partia.id,nowa_partia);
-		colorP = new Color32(255, 193, 37, 255);
-		nowa_partia.color = colorP;
+		nowa_partia.color = new Color32(255, 193, 37, 255);
 		
 
 	}
@@ -2175,9 +2144,8 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 		SaveLoad.Load();
 		
 		foreach (KeyValuePair<int,PartiaSave> temp in SaveLoad.savedGames.ElementAt(0).partie){
-			Color32 ColorPanel2 = new Color32(System.Convert.ToByte(temp.Value.r), System.Convert.ToByte(temp.Value.g), System.Convert.ToByte(temp.Value.b), 255);
 			Partia nowa = new Partia();
-			nowa.color = ColorPanel2;
+			nowa.color = new Color32(System.Convert.ToByte(temp.Value.r), System.Convert.ToByte(temp.Value.g), System.Convert.ToByte(temp.Value.b), 255);
 			nowa.kopiuj(temp.Value);
 			PartieDoGry.Add(nowa.id, nowa);
 			foreach (KeyValuePair<int,Card> temp_c in temp.Value.cards){
