@@ -13,7 +13,7 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 	public int unlocked_city = 0;
 	
 	public static string Language = "EN";
-	public Dictionary<int,Partia> partiePL= new Dictionary<int,Partia> ();//PL
+	public Dictionary<int,Partia> partie_kraju= new Dictionary<int,Partia> ();//partie wybranego kraju
     Partia p1;
     Partia p2;
     Partia p3;
@@ -135,19 +135,19 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 		if (Language == "PL") {
 			PartieDoGry.Clear();
 			rnd = Random.Range (1, 3);
-			partiePL.ElementAt (selected_parties).Value.moja = true;
-			partiePL.ElementAt (selected_parties).Value.leader_name = "GRACZ1";
-			PartieDoGry.Add (partiePL.ElementAt (selected_parties).Value.id, partiePL.ElementAt (selected_parties).Value);
+			partie_kraju.ElementAt (selected_parties).Value.moja = true;
+			partie_kraju.ElementAt (selected_parties).Value.leader_name = "GRACZ1";
+			PartieDoGry.Add (partie_kraju.ElementAt (selected_parties).Value.id, partie_kraju.ElementAt (selected_parties).Value);
 			for (int i = 0; i < rnd; i++) {
-				while (!AddPartiesRandomGamePL()) {
+				while (!AddRandomComputerParty()) {
 					
 				}
 			}
-			int cardd = 20;
+			int pozostala_sila = 20;
 			foreach (KeyValuePair<int,Partia> p in PartieDoGry) {
-				cardd = 15;
-				while (cardd > 0) {
-					cardd = cardd - AddCardsToParties (p.Value.id);
+				pozostala_sila = 15;
+				while (pozostala_sila > 0) {
+					pozostala_sila = pozostala_sila - AddCardsToParties (p.Value.id);
 				}
 			}
 			before_game();
@@ -156,19 +156,19 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 		} else {
 			PartieDoGry.Clear ();
 			rnd = Random.Range (1, 3);
-			partiePL.ElementAt (selected_parties).Value.moja = true;
-			partiePL.ElementAt (selected_parties).Value.leader_name = "PLAYER1";
-			PartieDoGry.Add (partiePL.ElementAt (selected_parties).Value.id, partiePL.ElementAt (selected_parties).Value);
+			partie_kraju.ElementAt (selected_parties).Value.moja = true;
+			partie_kraju.ElementAt (selected_parties).Value.leader_name = "PLAYER1";
+			PartieDoGry.Add (partie_kraju.ElementAt (selected_parties).Value.id, partie_kraju.ElementAt (selected_parties).Value);
 			for (int i = 0; i < rnd; i++) {
-				while (!AddPartiesRandomGamePL()) {
+				while (!AddRandomComputerParty()) {
 					
 				}
 			}
-			int cardd = 20;
+			int pozostala_sila = 20;
 			foreach (KeyValuePair<int,Partia> p in PartieDoGry) {
-				cardd = 15;
-				while (cardd > 0) {
-					cardd = cardd - AddCardsToParties (p.Value.id);
+				pozostala_sila = 15;
+				while (pozostala_sila > 0) {
+					pozostala_sila = pozostala_sila - AddCardsToParties (p.Value.id);
 				}
 			}
 			before_game();
@@ -181,34 +181,34 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 	public void CreatePartiesPL(){//PL
     	nowa_partia = new Partia("SLD","sld","Leszek Miller");
 		nowa_partia.color = new Color32(255, 000, 000, 255);
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		
 		nowa_partia = new Partia("PSL","psl","Waldemar Pawlak");	
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(144, 200, 5, 255);
 		
 		nowa_partia = new Partia("KORWiN","korwin","J.Korwin-Mikke");
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(110, 110, 110, 255);
 
 		nowa_partia = new Partia("NOWOCZESNAPL","nowoczesna","Ryszard Petru");
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(25, 25, 112, 255);
 
 		nowa_partia = new Partia("PO","po","Ewa Kopacz");	
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(204, 204, 255, 255);
 
 		nowa_partia = new Partia("PiS","pis","Jarosław Kaczyński");	
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(255, 165, 79, 255);
 
 		nowa_partia = new Partia("Ruch Narodowy","ruchnarodowy","Robert Winnicki");	
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(51, 102, 0, 255);
 
 		nowa_partia = new Partia("KNP","knp","Michał Marusik");	
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(102, 0, 102, 255);
 
 	}
@@ -216,90 +216,90 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 	public void CreatePartiesUS(){//USA
 		nowa_partia = new Partia("Republican Party","Republican","Reince Priebus");
 		nowa_partia.color = new Color32(255, 000, 000, 255);
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		
 		nowa_partia = new Partia("Democratic Party","Democratic-Party","Waldemar Pawlak");	
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(144, 200, 5, 255);
 		
 		nowa_partia = new Partia("Libertarian Party","Libertarian","Ewa Kopacz");
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(204, 204, 255, 255);
 
 		nowa_partia = new Partia("Vermont Progressive","Vermont","J.Korwin-Mikke");
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(102, 0, 102, 255);
 
 		nowa_partia = new Partia("Working Families","Families","Ryszard Petru");
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(25, 25, 112, 255);
 
 		nowa_partia = new Partia("Green Party","Green_Party","Jarosław Kaczyński");	
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(255, 165, 79, 255);
 
 		nowa_partia = new Partia("Constitution Party","Constitution","Robert Winnicki");	
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(51, 102, 0, 255);
 	}
 
 	public void CreatePartiesUK(){//UK
 		nowa_partia = new Partia("Conservative Party","Conservative","Reince Priebus");
 		nowa_partia.color = new Color32(255, 000, 000, 255);
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		
 		nowa_partia = new Partia("Labour Party","Labour","Waldemar Pawlak");	
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(144, 200, 5, 255);
 		
 		nowa_partia = new Partia("Scottish National Party","SNP","Ewa Kopacz");
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(204, 204, 255, 255);
 
 		nowa_partia = new Partia("Liberal Democrats","LD","J.Korwin-Mikke");
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(102, 0, 102, 255);
 
 		nowa_partia = new Partia("Democratic Unionist Party","DUP","Ryszard Petru");
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(25, 25, 112, 255);
 
 		nowa_partia = new Partia("UK Independence Party","UKIP_logo","Jarosław Kaczyński");	
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(255, 165, 79, 255);
 
 		nowa_partia = new Partia("Ulster Unionist Party","Ulster","Robert Winnicki");	
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(51, 102, 0, 255);
 	}
 	
 	public void CreatePartiesGermany(){//DE
 		nowa_partia = new Partia("Christian Democratic Union","CDU","Reince Priebus");
 		nowa_partia.color = new Color32(204, 204, 255, 255);
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		
 		nowa_partia = new Partia("Christian Social Union","ChristianSU","Waldemar Pawlak");	
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(144, 200, 5, 255);
 		
 		nowa_partia = new Partia("Social Democratic Party","SPDDE","Ewa Kopacz");
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(255, 000, 000, 255);
 
 		nowa_partia = new Partia("The Left","Left","J.Korwin-Mikke");
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(102, 0, 102, 255);
 		
 		nowa_partia = new Partia("Alliance '90/The Greens","Alliance","Ryszard Petru");
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(25, 25, 112, 255);
 
 		nowa_partia = new Partia("Alternative for Germany","Alternative","Jarosław Kaczyński");	
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(255, 165, 79, 255);
 
 		nowa_partia = new Partia("Free Democratic Party","Freien_Demokraten","Robert Winnicki");	
-		partiePL.Add(nowa_partia.id,nowa_partia);
+		partie_kraju.Add(nowa_partia.id,nowa_partia);
 		nowa_partia.color = new Color32(255, 193, 37, 255);
 		
 
@@ -307,18 +307,18 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 
 	public void NextParties(){
 		selected_parties++;
-		if(selected_parties== partiePL.Count){
+		if(selected_parties== partie_kraju.Count){
 			selected_parties =0;
 		}
-		partia_logo.sprite = Resources.Load<Sprite>("partie/"+partiePL.ElementAt(selected_parties).Value.logo);
+		partia_logo.sprite = Resources.Load<Sprite>("partie/"+partie_kraju.ElementAt(selected_parties).Value.logo);
 	}
 
 	public void BackParties(){
 		selected_parties--;
 		if(selected_parties < 0){
-			selected_parties = partiePL.Count-1;
+			selected_parties = partie_kraju.Count-1;
 		}
-		partia_logo.sprite = Resources.Load<Sprite>("partie/"+partiePL.ElementAt(selected_parties).Value.logo);
+		partia_logo.sprite = Resources.Load<Sprite>("partie/"+partie_kraju.ElementAt(selected_parties).Value.logo);
 	}
 
 	public void pop_select_parties_exit(){
@@ -334,27 +334,26 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 			select_party_header.text ="CHOOSE THE POLITICAL PARTIES";
 		}
 		pop_select_parites.SetActive(true);
-		partia_logo.sprite = Resources.Load<Sprite>("partie/"+partiePL.ElementAt(selected_parties).Value.logo);
+		partia_logo.sprite = Resources.Load<Sprite>("partie/"+partie_kraju.ElementAt(selected_parties).Value.logo);
 	}
 
-	public bool AddPartiesRandomGamePL(){
-		int rnd = Random.Range (0, partiePL.Count-1);
-		foreach(KeyValuePair<int,Partia> temp in PartieDoGry){
-			KeyValuePair<int,Partia> temp_PL = partiePL.ElementAt (rnd);
-			if(temp_PL.Value.name == temp.Value.name){
+	public bool AddRandomComputerParty(){
+		int rnd = Random.Range (0, partie_kraju.Count-1);
+		foreach(KeyValuePair<int,Partia> partia in PartieDoGry){
+			if(partie_kraju.ElementAt (rnd).Value.name == partia.Value.name){
 				return false;
 			}
 		}
 		
 		
-		if(!PartieDoGry.ContainsKey(partiePL.ElementAt (rnd).Value.id)){
-			PartieDoGry.Add(partiePL.ElementAt (rnd).Value.id,partiePL.ElementAt (rnd).Value);
+		if(!PartieDoGry.ContainsKey(partie_kraju.ElementAt (rnd).Value.id)){
+			PartieDoGry.Add(partie_kraju.ElementAt (rnd).Value.id,partie_kraju.ElementAt (rnd).Value);
 		}
 		if (Language == "PL") {
-			partiePL.ElementAt (rnd).Value.leader_name = "Komputer";
+			partie_kraju.ElementAt (rnd).Value.leader_name = "Komputer";
 		}
 		if (Language == "EN") {
-			partiePL.ElementAt (rnd).Value.leader_name = "Computer";
+			partie_kraju.ElementAt (rnd).Value.leader_name = "Computer";
 		}
 		
 		print("dodano");
@@ -1111,13 +1110,13 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 	}
 	
 	public int AddCardsToParties(int IdParti){
-		int temp;
+		int sila;
 		int cardRND = Random.Range(0,free_card.Count-1);
 		PartieDoGry[IdParti].cards.Add(free_card.ElementAt(cardRND).id, free_card.ElementAt(cardRND));
-		temp = free_card.ElementAt(cardRND).sila;
+		sila = free_card.ElementAt(cardRND).sila;
 		free_card.ElementAt(cardRND).id_parti = IdParti;
 		free_card.RemoveAt(cardRND);
-		return temp;
+		return sila;
 	}
 
 	public void show_new_game(){
@@ -1579,15 +1578,15 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 			
 			
 			for (int i = 0; i < pop_new_game_computer_players; i++) {
-				while (!AddPartiesRandomGamePL()) {
+				while (!AddRandomComputerParty()) {
 					
 				}
 			}
-			int cardd = 15;
+			int pozostala_sila = 15;
 			foreach (KeyValuePair<int,Partia> p in PartieDoGry) {
-				cardd = 15;
-				while (cardd > 0) {
-					cardd = cardd - AddCardsToParties (p.Value.id);
+				pozostala_sila = 15;
+				while (pozostala_sila > 0) {
+					pozostala_sila = pozostala_sila - AddCardsToParties (p.Value.id);
 				}
 			}
 			loading_initialize.create = true;
@@ -1808,17 +1807,17 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 	}
 
 	private void parties_free(){
-		foreach(KeyValuePair<int,Partia> temp in partiePL){
-			if(p1.name!=temp.Value.name && p2.name!=temp.Value.name && p3.name!=temp.Value.name && p4.name!=temp.Value.name && p5.name!=temp.Value.name&& p6.name!=temp.Value.name ){
-				partie_temp.Add(temp.Value.id,temp.Value);
+		foreach(KeyValuePair<int,Partia> partia in partie_kraju){
+			if(p1.name!=partia.Value.name && p2.name!=partia.Value.name && p3.name!=partia.Value.name && p4.name!=partia.Value.name && p5.name!=partia.Value.name&& p6.name!=partia.Value.name ){
+				partie_temp.Add(partia.Value.id,partia.Value);
 			}
 		}
 	}
 	
 	public int parties_temp_place(string n){
 		int i = 0;
-		foreach(KeyValuePair<int,Partia> temp in partie_temp){
-			if(temp.Value.logo == n){
+		foreach(KeyValuePair<int,Partia> partia in partie_temp){
+			if(partia.Value.logo == n){
 				return i;
 			}
 			i++;
@@ -1827,8 +1826,8 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 	
 	public int find_place_partietemp(string name){
 		int i = 0;
-		foreach(KeyValuePair<int,Partia> temp in partiePL){
-			if(temp.Value.name == name){
+		foreach(KeyValuePair<int,Partia> partia in partie_kraju){
+			if(partia.Value.name == name){
 				return i;
 			}
 			i++;
@@ -2075,28 +2074,28 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 		city_selected = i;
 		if(random_game){
 			if(country == 0){
-				partiePL.Clear();
+				partie_kraju.Clear();
 				CreatePartiesUS();//US
 				cards.Clear();
 				free_card.Clear();
 				CreateCardsUS();//US
 			}
 			if(country == 1){
-				partiePL.Clear();
+				partie_kraju.Clear();
 				CreatePartiesPL();//PL
 				cards.Clear();
 				free_card.Clear();
 				CreateCardsPL();//PL
 			}
 			if(country == 2){
-				partiePL.Clear();
+				partie_kraju.Clear();
 				CreatePartiesUK();//UK
 				cards.Clear();
 				free_card.Clear();
 				CreateCardsUK();//UK
 			}
 			if(country == 3){
-				partiePL.Clear();
+				partie_kraju.Clear();
 				CreatePartiesGermany();//Germany
 				cards.Clear();
 				free_card.Clear();
@@ -2106,28 +2105,28 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 			pop_select_parties_show();
 		} else {
 				if(country == 0){
-				partiePL.Clear();
+				partie_kraju.Clear();
 				CreatePartiesUS();//US
 				cards.Clear();
 				free_card.Clear();
 				CreateCardsUS();//US
 			}
 			if(country == 1){
-				partiePL.Clear();
+				partie_kraju.Clear();
 				CreatePartiesPL();//PL
 				cards.Clear();
 				free_card.Clear();
 				CreateCardsPL();//PL
 			}
 			if(country == 2){
-				partiePL.Clear();
+				partie_kraju.Clear();
 				CreatePartiesUK();//UK
 				cards.Clear();
 				free_card.Clear();
 				CreateCardsUK();//UK
 			}
 			if(country == 3){
-				partiePL.Clear();
+				partie_kraju.Clear();
 				CreatePartiesGermany();//Germany
 				cards.Clear();
 				free_card.Clear();
@@ -2143,13 +2142,13 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 		print ("wczytuje");
 		SaveLoad.Load();
 		
-		foreach (KeyValuePair<int,PartiaSave> temp in SaveLoad.savedGames.ElementAt(0).partie){
+		foreach (KeyValuePair<int,PartiaSave> zapis in SaveLoad.savedGames.ElementAt(0).partie){
 			Partia nowa = new Partia();
-			nowa.color = new Color32(System.Convert.ToByte(temp.Value.r), System.Convert.ToByte(temp.Value.g), System.Convert.ToByte(temp.Value.b), 255);
-			nowa.kopiuj(temp.Value);
+			nowa.color = new Color32(System.Convert.ToByte(zapis.Value.r), System.Convert.ToByte(zapis.Value.g), System.Convert.ToByte(zapis.Value.b), 255);
+			nowa.kopiuj(zapis.Value);
 			PartieDoGry.Add(nowa.id, nowa);
-			foreach (KeyValuePair<int,Card> temp_c in temp.Value.cards){
-				temp_c.Value.id_parti = nowa.id;
+			foreach (KeyValuePair<int,Card> karta in zapis.Value.cards){
+				karta.Value.id_parti = nowa.id;
 			}
 		}
 		cards = SaveLoad.savedGames.ElementAt(0).cards;
@@ -2160,11 +2159,11 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 	}
 	
 	public void UstawPozycje(){
-		int temp =0;
-		foreach (KeyValuePair<int,Partia> temp_p in PartieDoGry) {
-			temp_p.Value.pozycja_karta=0;
-			temp_p.Value.pozycja_karta_miejsce=temp;
-			temp++;
+		int miejsce =0;
+		foreach (KeyValuePair<int,Partia> partia in PartieDoGry) {
+			partia.Value.pozycja_karta=0;
+			partia.Value.pozycja_karta_miejsce=miejsce;
+			miejsce++;
 		}
 	}
 	
