@@ -584,15 +584,15 @@ public class Political_Controller_Game : MonoBehaviour
     }
     public int find_free_place()
     {
-        int temp2 = 0;
+        int miejsce = 0;
 
         foreach (Pozycja poz in Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.pozycje)
         {
             if (poz.free)
             {
-                return temp2;
+                return miejsce;
             }
-            temp2++;
+            miejsce++;
         }
 
         return 5;
@@ -603,11 +603,11 @@ public class Political_Controller_Game : MonoBehaviour
         if (Political_GameManager.partie[Political_GameManager.id_parti].cards.Count > 0)
         {
             no_cards.gameObject.SetActive(false);
-            if (Political_GameManager.partie[Political_GameManager.id_parti].cards.ContainsKey(Political_GameManager.temp))
+            if (Political_GameManager.partie[Political_GameManager.id_parti].cards.ContainsKey(Political_GameManager.card_info_id))
             {
-                card_info_name.text = Political_GameManager.partie[Political_GameManager.id_parti].cards[Political_GameManager.temp].name;
-                card_info_star.sprite = Resources.Load<Sprite>("star/" + Political_GameManager.partie[Political_GameManager.id_parti].cards[Political_GameManager.temp].sila);
-                card_image.sprite = Resources.Load<Sprite>("politycy/" + Political_GameManager.partie[Political_GameManager.id_parti].cards[Political_GameManager.temp].logo);
+                card_info_name.text = Political_GameManager.partie[Political_GameManager.id_parti].cards[Political_GameManager.card_info_id].name;
+                card_info_star.sprite = Resources.Load<Sprite>("star/" + Political_GameManager.partie[Political_GameManager.id_parti].cards[Political_GameManager.card_info_id].sila);
+                card_image.sprite = Resources.Load<Sprite>("politycy/" + Political_GameManager.partie[Political_GameManager.id_parti].cards[Political_GameManager.card_info_id].logo);
 
             }
             else
@@ -629,23 +629,23 @@ public class Political_Controller_Game : MonoBehaviour
 
     public void rzut_after_popup_set()
     {
-        int temp2 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta;
-        card_name.text = Political_GameManager.miasta.ElementAt(temp2).Value.name;
-        background.sprite = Resources.Load<Sprite>("miasta/" + Political_GameManager.miasta.ElementAt(temp2).Value.logo);
-        poziom.sprite = Resources.Load<Sprite>("star/" + Political_GameManager.miasta.ElementAt(temp2).Value.power);
-        if (Political_GameManager.miasta.ElementAt(temp2).Value.owner_id > 0)
+        int nr_miasta = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta;
+        card_name.text = Political_GameManager.miasta.ElementAt(nr_miasta).Value.name;
+        background.sprite = Resources.Load<Sprite>("miasta/" + Political_GameManager.miasta.ElementAt(nr_miasta).Value.logo);
+        poziom.sprite = Resources.Load<Sprite>("star/" + Political_GameManager.miasta.ElementAt(nr_miasta).Value.power);
+        if (Political_GameManager.miasta.ElementAt(nr_miasta).Value.owner_id > 0)
         {
             owner_card_popup.SetActive(true);
-            card_info_name_popup.text = Political_GameManager.cards[Political_GameManager.miasta.ElementAt(temp2).Value.owner_id].name;
-            card_info_star_popup.sprite = Resources.Load<Sprite>("star/" + Political_GameManager.cards[Political_GameManager.miasta.ElementAt(temp2).Value.owner_id].sila);
-            card_image_popup.sprite = Resources.Load<Sprite>("politycy/" + Political_GameManager.cards[Political_GameManager.miasta.ElementAt(temp2).Value.owner_id].logo);
+            card_info_name_popup.text = Political_GameManager.cards[Political_GameManager.miasta.ElementAt(nr_miasta).Value.owner_id].name;
+            card_info_star_popup.sprite = Resources.Load<Sprite>("star/" + Political_GameManager.cards[Political_GameManager.miasta.ElementAt(nr_miasta).Value.owner_id].sila);
+            card_image_popup.sprite = Resources.Load<Sprite>("politycy/" + Political_GameManager.cards[Political_GameManager.miasta.ElementAt(nr_miasta).Value.owner_id].logo);
         }
         else
         {
             owner_card_popup.SetActive(false);
         }
 
-        if (Political_GameManager.miasta.ElementAt(temp2).Value.typ == 2)
+        if (Political_GameManager.miasta.ElementAt(nr_miasta).Value.typ == 2)
         {
             if (owner_check())
             {
@@ -710,8 +710,8 @@ public class Political_Controller_Game : MonoBehaviour
     }
     public bool owner_check()
     {
-        int temp = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta;
-        int owner = Political_GameManager.miasta.ElementAt(temp).Value.owner_id;
+        int nr_miasta = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta;
+        int owner = Political_GameManager.miasta.ElementAt(nr_miasta).Value.owner_id;
         foreach (var card in Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards)
         {
             if (owner == card.Value.id)
@@ -733,14 +733,12 @@ public class Political_Controller_Game : MonoBehaviour
 
         if (wybory_rodzaj == 2)
         {
-            int temp2 = 0;
             foreach (var miasto in Political_GameManager.miasta)
             {
 
                 if (miasto.Value.typ == 2)
                 {
                     miasto.Value.owner_id = 0;
-                    temp2 = 0;
                     miasto.Value.wyniki.Clear();
                     foreach (var karta in miasto.Value.karty)
                     {
@@ -771,32 +769,32 @@ public class Political_Controller_Game : MonoBehaviour
                     Political_GameManager.partie[Political_GameManager.cards[miasto.Value.owner_id].id_parti].wygrane_wybory++;
                     if (Political_GameManager.partie[Political_GameManager.cards[miasto.Value.owner_id].id_parti].moja)
                     {
-                        int temp1 = 0;
+                        int wygrane = 0;
                         if (DEMOCRACY_MENU.country == 0)
                         {
-                            temp1 = PlayerPrefs.GetInt("US_win_wybory");
-                            temp1++;
-                            PlayerPrefs.SetInt("US_win_wybory", temp1);
+                            wygrane = PlayerPrefs.GetInt("US_win_wybory");
+                            wygrane++;
+                            PlayerPrefs.SetInt("US_win_wybory", wygrane);
 
                         }
                         if (DEMOCRACY_MENU.country == 1)
                         {
-                            temp1 = PlayerPrefs.GetInt("PL_win_wybory");
-                            temp1++;
-                            PlayerPrefs.SetInt("PL_win_wybory", temp1);
+                            wygrane = PlayerPrefs.GetInt("PL_win_wybory");
+                            wygrane++;
+                            PlayerPrefs.SetInt("PL_win_wybory", wygrane);
                         }
                         if (DEMOCRACY_MENU.country == 2)
                         {
-                            temp1 = PlayerPrefs.GetInt("UK_win_wybory");
-                            temp1++;
-                            PlayerPrefs.SetInt("UK_win_wybory", temp1);
+                            wygrane = PlayerPrefs.GetInt("UK_win_wybory");
+                            wygrane++;
+                            PlayerPrefs.SetInt("UK_win_wybory", wygrane);
                         }
 
                         if (DEMOCRACY_MENU.country == 3)
                         {
-                            temp1 = PlayerPrefs.GetInt("DE_win_wybory");
-                            temp1++;
-                            PlayerPrefs.SetInt("DE_win_wybory", temp1);
+                            wygrane = PlayerPrefs.GetInt("DE_win_wybory");
+                            wygrane++;
+                            PlayerPrefs.SetInt("DE_win_wybory", wygrane);
                         }
 
                     }
@@ -809,16 +807,16 @@ public class Political_Controller_Game : MonoBehaviour
         }
         if (wybory_rodzaj == 3)
         {
-            int temp2 = 0;
+            int maks_wynik = 0;
             id_maks = 0;
             foreach (var partia in Political_GameManager.partie)
             {
                 int rnd = Random.Range(1, 15);
                 partia.Value.win = false;
                 partia.Value.wynik_wybory = partia.Value.poparcie + rnd;
-                if (partia.Value.wynik_wybory > temp2)
+                if (partia.Value.wynik_wybory > maks_wynik)
                 {
-                    temp2 = partia.Value.wynik_wybory;
+                    maks_wynik = partia.Value.wynik_wybory;
                     id_maks = partia.Value.id;
                 }
 
@@ -849,13 +847,11 @@ public class Political_Controller_Game : MonoBehaviour
 
         if (wybory_rodzaj == 1)
         {
-            int temp2 = 0;
             foreach (var miasto in Political_GameManager.miasta)
             {
 
                 if (miasto.Value.typ == 1)
                 {
-                    temp2 = 0;
                     miasto.Value.wyniki.Clear();
                     foreach (var karta in miasto.Value.karty)
                     {
@@ -909,138 +905,138 @@ public class Political_Controller_Game : MonoBehaviour
             wybory_rodzaj = 3;
         }
 
-        int temp5 = 1;
+        int numer = 1;
         foreach (var miasto in Political_GameManager.miasta)
         {
             if (miasto.Value.typ != 4)
             {
                 if (miasto.Value.owner_id > 0)
                 { 
-                    if (temp5 == 1)
+                    if (numer == 1)
                 {
                     k1.color = Political_GameManager.partie[Political_GameManager.cards[miasto.Value.owner_id].id_parti].color;
                 }
-                else if (temp5 == 2)
+                else if (numer == 2)
                 {
                     k2.color = Political_GameManager.partie[Political_GameManager.cards[miasto.Value.owner_id].id_parti].color;
                 }
-                else if (temp5 == 3)
+                else if (numer == 3)
                 {
                     k3.color = Political_GameManager.partie[Political_GameManager.cards[miasto.Value.owner_id].id_parti].color;
                 }
-                else if (temp5 == 4)
+                else if (numer == 4)
                 {
                     k4.color = Political_GameManager.partie[Political_GameManager.cards[miasto.Value.owner_id].id_parti].color;
                 }
-                else if (temp5 == 5)
+                else if (numer == 5)
                 {
                     k5.color = Political_GameManager.partie[Political_GameManager.cards[miasto.Value.owner_id].id_parti].color;
                 }
-                else if (temp5 == 6)
+                else if (numer == 6)
                 {
                     k6.color = Political_GameManager.partie[Political_GameManager.cards[miasto.Value.owner_id].id_parti].color;
                 }
-                else if (temp5 == 7)
+                else if (numer == 7)
                 {
                     k7.color = Political_GameManager.partie[Political_GameManager.cards[miasto.Value.owner_id].id_parti].color;
                 }
-                else if (temp5 == 8)
+                else if (numer == 8)
                 {
                     k8.color = Political_GameManager.partie[Political_GameManager.cards[miasto.Value.owner_id].id_parti].color;
                 }
-                else if (temp5 == 9)
+                else if (numer == 9)
                 {
                     k9.color = Political_GameManager.partie[Political_GameManager.cards[miasto.Value.owner_id].id_parti].color;
                 }
-                else if (temp5 == 10)
+                else if (numer == 10)
                 {
                     k10.color = Political_GameManager.partie[Political_GameManager.cards[miasto.Value.owner_id].id_parti].color;
                 }
-                else if (temp5 == 11)
+                else if (numer == 11)
                 {
                     k11.color = Political_GameManager.partie[Political_GameManager.cards[miasto.Value.owner_id].id_parti].color;
                 }
-                else if (temp5 == 12)
+                else if (numer == 12)
                 {
                     k12.color = Political_GameManager.partie[Political_GameManager.cards[miasto.Value.owner_id].id_parti].color;
                 }
-                else if (temp5 == 13)
+                else if (numer == 13)
                 {
                     k13.color = Political_GameManager.partie[Political_GameManager.cards[miasto.Value.owner_id].id_parti].color;
                 }
-                else if (temp5 == 14)
+                else if (numer == 14)
                 {
                     k14.color = Political_GameManager.partie[Political_GameManager.cards[miasto.Value.owner_id].id_parti].color;
                 }
-                else if (temp5 == 15)
+                else if (numer == 15)
                 {
                     k15.color = Political_GameManager.partie[Political_GameManager.cards[miasto.Value.owner_id].id_parti].color;
                 }
                 }
                 else
                 {
-                    if (temp5 == 1)
+                    if (numer == 1)
                     {
                         k1.color = Color.black;
                     }
-                    else if (temp5 == 2)
+                    else if (numer == 2)
                     {
                         k2.color = Color.black;
                     }
-                    else if (temp5 == 3)
+                    else if (numer == 3)
                     {
                         k3.color = Color.black;
                     }
-                    else if (temp5 == 4)
+                    else if (numer == 4)
                     {
                         k4.color = Color.black;
                     }
-                    else if (temp5 == 5)
+                    else if (numer == 5)
                     {
                         k5.color = Color.black;
                     }
-                    else if (temp5 == 6)
+                    else if (numer == 6)
                     {
                         k6.color = Color.black;
                     }
-                    else if (temp5 == 7)
+                    else if (numer == 7)
                     {
                         k7.color = Color.black;
                     }
-                    else if (temp5 == 8)
+                    else if (numer == 8)
                     {
                         k8.color = Color.black;
                     }
-                    else if (temp5 == 9)
+                    else if (numer == 9)
                     {
                         k9.color = Color.black;
                     }
-                    else if (temp5 == 10)
+                    else if (numer == 10)
                     {
                         k10.color = Color.black;
                     }
-                    else if (temp5 == 11)
+                    else if (numer == 11)
                     {
                         k11.color = Color.black;
                     }
-                    else if (temp5 == 12)
+                    else if (numer == 12)
                     {
                         k12.color = Color.black;
                     }
-                    else if (temp5 == 13)
+                    else if (numer == 13)
                     {
                         k13.color = Color.black;
                     }
-                    else if (temp5 == 14)
+                    else if (numer == 14)
                     {
                         k14.color = Color.black;
                     }
-                    else if (temp5 == 15)
+                    else if (numer == 15)
                     {
                         k15.color = Color.black;
                     }
                 }
-                temp5++;
+                numer++;
             }
 
             
@@ -1128,32 +1124,32 @@ public class Political_Controller_Game : MonoBehaviour
     {
         pytajnik.SetActive(true);
         string[] lines;
-        TextAsset tmp = Resources.Load("zdarzenia") as TextAsset;
+        TextAsset plik = Resources.Load("zdarzenia") as TextAsset;
         if (DEMOCRACY_MENU.Language == "PL")
         {
-            tmp = Resources.Load("zdarzenia") as TextAsset;
+            plik = Resources.Load("zdarzenia") as TextAsset;
         }
         if (DEMOCRACY_MENU.Language == "EN")
         {
-            tmp = Resources.Load("zdarzeniaEN") as TextAsset;
+            plik = Resources.Load("zdarzeniaEN") as TextAsset;
         }
 
-        int temp2 = Random.Range(0, 20);
-        lines = tmp.text.Split("\n"[0]);
-        pytajnik_text.text = lines[temp2];
-        if (temp2 == 1 || temp2 == 9 || temp2 == 10 || temp2 == 11)
+        int zdarzenie = Random.Range(0, 20);
+        lines = plik.text.Split("\n"[0]);
+        pytajnik_text.text = lines[zdarzenie];
+        if (zdarzenie == 1 || zdarzenie == 9 || zdarzenie == 10 || zdarzenie == 11)
         {
             pytajnik_text.text += "\n" + polityk_minus();
         }
-        if (temp2 == 16 || temp2 == 17 || temp2 == 18)
+        if (zdarzenie == 16 || zdarzenie == 17 || zdarzenie == 18)
         {
             pytajnik_text.text += "\n" + polityk_add();
         }
-        if (temp2 == 0 || temp2 == 2 || temp2 == 3 || temp2 == 4 || temp2 == 5 || temp2 == 6 || temp2 == 7 || temp2 == 8)
+        if (zdarzenie == 0 || zdarzenie == 2 || zdarzenie == 3 || zdarzenie == 4 || zdarzenie == 5 || zdarzenie == 6 || zdarzenie == 7 || zdarzenie == 8)
         {
             Political_GameManager.partie[Political_GameManager.id_parti].dodatek--;
         }
-        if (temp2 == 12 || temp2 == 13 || temp2 == 14 || temp2 == 15 || temp2 == 19)
+        if (zdarzenie == 12 || zdarzenie == 13 || zdarzenie == 14 || zdarzenie == 15 || zdarzenie == 19)
         {
             Political_GameManager.partie[Political_GameManager.id_parti].dodatek++;
         }
@@ -1164,25 +1160,25 @@ public class Political_Controller_Game : MonoBehaviour
     {
         if (Political_GameManager.partie[Political_GameManager.id_parti].cards.Count > 0)
         {
-            int temp;
-            string temp5 = "  ";
-            temp = Random.Range(0, Political_GameManager.partie[Political_GameManager.id_parti].cards.Count - 1);
+            int nr_karty;
+            string wiadomosc = "  ";
+            nr_karty = Random.Range(0, Political_GameManager.partie[Political_GameManager.id_parti].cards.Count - 1);
             if (DEMOCRACY_MENU.Language == "PL")
             {
-                temp5 = "\n" + Political_GameManager.partie[Political_GameManager.id_parti].cards.ElementAt(temp).Value.name.ToUpper() + "  ZYSKUJE DODATKOWY PUNKT SIŁY POLITYCZNEJ";
+                wiadomosc = "\n" + Political_GameManager.partie[Political_GameManager.id_parti].cards.ElementAt(nr_karty).Value.name.ToUpper() + "  ZYSKUJE DODATKOWY PUNKT SIŁY POLITYCZNEJ";
             }
 
             if (DEMOCRACY_MENU.Language == "EN")
             {
-                temp5 = "\n" + Political_GameManager.partie[Political_GameManager.id_parti].cards.ElementAt(temp).Value.name.ToUpper() + "  POINT GAIN MORE POLITICAL STRENGTH";
+                wiadomosc = "\n" + Political_GameManager.partie[Political_GameManager.id_parti].cards.ElementAt(nr_karty).Value.name.ToUpper() + "  POINT GAIN MORE POLITICAL STRENGTH";
             }
 
-            if (Political_GameManager.partie[Political_GameManager.id_parti].cards.ElementAt(temp).Value.sila < 10)
+            if (Political_GameManager.partie[Political_GameManager.id_parti].cards.ElementAt(nr_karty).Value.sila < 10)
             {
-                Political_GameManager.partie[Political_GameManager.id_parti].cards.ElementAt(temp).Value.sila++;
+                Political_GameManager.partie[Political_GameManager.id_parti].cards.ElementAt(nr_karty).Value.sila++;
                 Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.OrderByDescending(x => x.Value.sila).ToDictionary(x => x.Key, x => x.Value);
             }
-            return temp5;
+            return wiadomosc;
         }
         else
         {
@@ -1194,25 +1190,25 @@ public class Political_Controller_Game : MonoBehaviour
     {
         if (Political_GameManager.partie[Political_GameManager.id_parti].cards.Count > 0)
         {
-            int temp;
-            string temp5 = string.Empty;
-            temp = Random.Range(0, Political_GameManager.partie[Political_GameManager.id_parti].cards.Count - 1);
+            int nr_karty;
+            string wiadomosc = string.Empty;
+            nr_karty = Random.Range(0, Political_GameManager.partie[Political_GameManager.id_parti].cards.Count - 1);
             if (DEMOCRACY_MENU.Language == "PL")
             {
-                temp5 = "\n" + Political_GameManager.partie[Political_GameManager.id_parti].cards.ElementAt(temp).Value.name.ToUpper() + "  TRACI PUNKT SIŁY POLITYCZNEJ";
+                wiadomosc = "\n" + Political_GameManager.partie[Political_GameManager.id_parti].cards.ElementAt(nr_karty).Value.name.ToUpper() + "  TRACI PUNKT SIŁY POLITYCZNEJ";
             }
 
             if (DEMOCRACY_MENU.Language == "EN")
             {
-                temp5 = "\n" + Political_GameManager.partie[Political_GameManager.id_parti].cards.ElementAt(temp).Value.name.ToUpper() + "  LOSES POINT OF POLITICAL STRENGTH";
+                wiadomosc = "\n" + Political_GameManager.partie[Political_GameManager.id_parti].cards.ElementAt(nr_karty).Value.name.ToUpper() + "  LOSES POINT OF POLITICAL STRENGTH";
             }
 
-            if (Political_GameManager.partie[Political_GameManager.id_parti].cards.ElementAt(temp).Value.sila > 0)
+            if (Political_GameManager.partie[Political_GameManager.id_parti].cards.ElementAt(nr_karty).Value.sila > 0)
             {
-                Political_GameManager.partie[Political_GameManager.id_parti].cards.ElementAt(temp).Value.sila--;
+                Political_GameManager.partie[Political_GameManager.id_parti].cards.ElementAt(nr_karty).Value.sila--;
                 Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.OrderByDescending(x => x.Value.sila).ToDictionary(x => x.Key, x => x.Value);
             }
-            return temp5;
+            return wiadomosc;
         }
         else
         {
@@ -1223,20 +1219,20 @@ public class Political_Controller_Game : MonoBehaviour
     public void new_card_popup()
     {
         string[] lines;
-        TextAsset tmp = Resources.Load("cytaty_polityka") as TextAsset;
+        TextAsset plik = Resources.Load("cytaty_polityka") as TextAsset;
         if (DEMOCRACY_MENU.Language == "PL")
         {
-            tmp = Resources.Load("cytaty_polityka") as TextAsset;
+            plik = Resources.Load("cytaty_polityka") as TextAsset;
         }
         if (DEMOCRACY_MENU.Language == "EN")
         {
-            tmp = Resources.Load("cytaty_politykaEN") as TextAsset;
+            plik = Resources.Load("cytaty_politykaEN") as TextAsset;
         }
 
-        int temp2 = Random.Range(0, 46);
-        lines = tmp.text.Split("\n"[0]);
+        int nr_cytatu = Random.Range(0, 46);
+        lines = plik.text.Split("\n"[0]);
         new_card_panel.SetActive(true);
-        new_card_text.text = lines[temp2];
+        new_card_text.text = lines[nr_cytatu];
         AppLovin.PreloadInterstitial();
         AppLovin.ShowInterstitial();
     }
@@ -1287,31 +1283,31 @@ public class Political_Controller_Game : MonoBehaviour
             if (!Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.moja)
             {
                 int temp = Random.Range(0, 7);
-                string temp5 = string.Empty;
+                string wiadomosc = string.Empty;
                 if (DEMOCRACY_MENU.Language == "PL")
                 {
-                    temp5 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  staje na karcie: " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
+                    wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  staje na karcie: " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
 
                 }
                 if (DEMOCRACY_MENU.Language == "EN")
                 {
-                    temp5 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  is on the card:" + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
+                    wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  is on the card:" + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
                 }
-                Political_GameManager.message.Add(temp5);
+                Political_GameManager.message.Add(wiadomosc);
                 if (rnd < 2)
                 {
                     if (DEMOCRACY_MENU.Language == "PL")
                     {
-                        temp5 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " ) traci poparcie";
+                        wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " ) traci poparcie";
 
                     }
 
                     if (DEMOCRACY_MENU.Language == "EN")
                     {
-                        temp5 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " ) loses social support";
+                        wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " ) loses social support";
 
                     }
-                    Political_GameManager.message.Add(temp5);
+                    Political_GameManager.message.Add(wiadomosc);
                     Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.poparcie = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.poparcie - 4;
                 }
 
@@ -1319,15 +1315,15 @@ public class Political_Controller_Game : MonoBehaviour
                 {
                     if (DEMOCRACY_MENU.Language == "PL")
                     {
-                        temp5 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  zyskuje poparcie ";
+                        wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  zyskuje poparcie ";
 
                     }
                     if (DEMOCRACY_MENU.Language == "EN")
                     {
-                        temp5 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  gaining support ";
+                        wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  gaining support ";
 
                     }
-                    Political_GameManager.message.Add(temp5);
+                    Political_GameManager.message.Add(wiadomosc);
                     Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.poparcie = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.poparcie + 4;
 
                 }
@@ -1335,50 +1331,50 @@ public class Political_Controller_Game : MonoBehaviour
                 {
                     if (Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.Count > 0)
                     {
-                        int temp2;
-                        string temp3 = string.Empty;
-                        temp2 = Random.Range(0, Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.Count - 1);
+                        int nr_karty;
+                        string wiadomosc_karty = string.Empty;
+                        nr_karty = Random.Range(0, Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.Count - 1);
                         if (DEMOCRACY_MENU.Language == "PL")
                         {
-                            temp3 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ElementAt(temp2).Value.name + "( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " ) traci punkt siły politycznej";
+                            wiadomosc_karty = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ElementAt(nr_karty).Value.name + "( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " ) traci punkt siły politycznej";
                         }
 
                         if (DEMOCRACY_MENU.Language == "EN")
                         {
-                            temp3 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ElementAt(temp2).Value.name + "( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " ) loses a point of political power";
+                            wiadomosc_karty = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ElementAt(nr_karty).Value.name + "( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " ) loses a point of political power";
                         }
 
-                        if (Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ElementAt(temp2).Value.sila > 0)
+                        if (Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ElementAt(nr_karty).Value.sila > 0)
                         {
-                            Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ElementAt(temp2).Value.sila--;
+                            Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ElementAt(nr_karty).Value.sila--;
                         }
 
-                        Political_GameManager.message.Add(temp3);
+                        Political_GameManager.message.Add(wiadomosc_karty);
                     }
                 }
                 if (rnd == 6 || rnd == 7)
                 {
                     if (Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.Count > 0)
                     {
-                        int temp2;
-                        string temp3 = string.Empty;
-                        temp2 = Random.Range(0, Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.Count - 1);
+                        int nr_karty;
+                        string wiadomosc_karty = string.Empty;
+                        nr_karty = Random.Range(0, Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.Count - 1);
                         if (DEMOCRACY_MENU.Language == "PL")
                         {
-                            temp3 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ElementAt(temp2).Value.name + "( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " ) traci punkt siły politycznej";
+                            wiadomosc_karty = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ElementAt(nr_karty).Value.name + "( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " ) traci punkt siły politycznej";
                         }
 
                         if (DEMOCRACY_MENU.Language == "EN")
                         {
-                            temp3 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ElementAt(temp2).Value.name + "( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " ) loses a point of political power";
+                            wiadomosc_karty = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ElementAt(nr_karty).Value.name + "( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " ) loses a point of political power";
                         }
 
-                        if (Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ElementAt(temp2).Value.sila < 10)
+                        if (Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ElementAt(nr_karty).Value.sila < 10)
                         {
-                            Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ElementAt(temp2).Value.sila++;
+                            Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ElementAt(nr_karty).Value.sila++;
                         }
 
-                        Political_GameManager.message.Add(temp3);
+                        Political_GameManager.message.Add(wiadomosc_karty);
 
                     }
                 }
@@ -1390,17 +1386,17 @@ public class Political_Controller_Game : MonoBehaviour
         }
         else
         {
-            string temp5 = string.Empty;
+            string wiadomosc = string.Empty;
             if (DEMOCRACY_MENU.Language == "PL")
             {
-                temp5 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  staje na karcie: " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
+                wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  staje na karcie: " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
 
             }
             if (DEMOCRACY_MENU.Language == "EN")
             {
-                temp5 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  is on the card: " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
+                wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  is on the card: " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
             }
-            Political_GameManager.message.Add(temp5);
+            Political_GameManager.message.Add(wiadomosc);
             if (GameManager.t_view == "Message_Political")
             {
                 message_political_initialize.create = true;
@@ -1411,24 +1407,24 @@ public class Political_Controller_Game : MonoBehaviour
                 {
                     if (DEMOCRACY_MENU.Language == "PL")
                     {
-                        temp5 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  traci " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.postoj() + " wpływy ";
+                        wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  traci " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.postoj() + " wpływy ";
                     }
                     if (DEMOCRACY_MENU.Language == "EN")
                     {
-                        temp5 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  loses " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.postoj() + " reputation ";
+                        wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  loses " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.postoj() + " reputation ";
                     }
-                    Political_GameManager.message.Add(temp5);
+                    Political_GameManager.message.Add(wiadomosc);
 
 
                     if (DEMOCRACY_MENU.Language == "PL")
                     {
-                        temp5 = Political_GameManager.partie[Political_GameManager.cards[Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.owner_id].id_parti].leader_name + " ( " + Political_GameManager.partie[Political_GameManager.cards[Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.owner_id].id_parti].name + " )  zyskuje " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.postoj() + " wpływy ";
+                        wiadomosc = Political_GameManager.partie[Political_GameManager.cards[Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.owner_id].id_parti].leader_name + " ( " + Political_GameManager.partie[Political_GameManager.cards[Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.owner_id].id_parti].name + " )  zyskuje " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.postoj() + " wpływy ";
                     }
                     if (DEMOCRACY_MENU.Language == "EN")
                     {
-                        temp5 = Political_GameManager.partie[Political_GameManager.cards[Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.owner_id].id_parti].leader_name + " ( " + Political_GameManager.partie[Political_GameManager.cards[Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.owner_id].id_parti].name + " )  gains " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.postoj() + " reputation ";
+                        wiadomosc = Political_GameManager.partie[Political_GameManager.cards[Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.owner_id].id_parti].leader_name + " ( " + Political_GameManager.partie[Political_GameManager.cards[Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.owner_id].id_parti].name + " )  gains " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.postoj() + " reputation ";
                     }
-                    Political_GameManager.message.Add(temp5);
+                    Political_GameManager.message.Add(wiadomosc);
                     if (GameManager.t_view == "Message_Political")
                     {
                         message_political_initialize.create = true;
@@ -1449,25 +1445,25 @@ public class Political_Controller_Game : MonoBehaviour
             {
                 Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.new_card = false;
                 losowa_karta = Random.Range(0, Political_GameManager.free_card.Count - 1);
-                Card temp = Political_GameManager.free_card.ElementAt(losowa_karta);
+                Card karta = Political_GameManager.free_card.ElementAt(losowa_karta);
                 if (!Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ContainsKey(Political_GameManager.free_card.ElementAt(losowa_karta).id))
                 {
                     Political_GameManager.cards[Political_GameManager.free_card.ElementAt(losowa_karta).id].id_parti = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.id;
-                    Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.Add(temp.id, temp);
+                    Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.Add(karta.id, karta);
                 }
 
 
-                string temp5 = string.Empty;
+                string wiadomosc = string.Empty;
                 if (DEMOCRACY_MENU.Language == "PL")
                 {
-                    temp5 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  wylosował kartę: " + Political_GameManager.free_card.ElementAt(losowa_karta).name;
+                    wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  wylosował kartę: " + Political_GameManager.free_card.ElementAt(losowa_karta).name;
 
                 }
                 if (DEMOCRACY_MENU.Language == "EN")
                 {
-                    temp5 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  drew the card: " + Political_GameManager.free_card.ElementAt(losowa_karta).name;
+                    wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  drew the card: " + Political_GameManager.free_card.ElementAt(losowa_karta).name;
                 }
-                Political_GameManager.message.Add(temp5);
+                Political_GameManager.message.Add(wiadomosc);
                 if (GameManager.t_view == "Message_Political")
                 {
                     message_political_initialize.create = true;
@@ -1505,7 +1501,7 @@ public class Political_Controller_Game : MonoBehaviour
     {
 
         Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.OrderByDescending(x => x.Value.sila).ToDictionary(x => x.Key, x => x.Value);
-        List<Card> temp = new List<Card>();
+        List<Card> kandydaci = new List<Card>();
         if (Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.typ == 3)
         {
             foreach (var karta in Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.karty)
@@ -1519,25 +1515,25 @@ public class Political_Controller_Game : MonoBehaviour
             {
                 if (partia_cards.Value.sila < 6 && partia_cards.Value.id_miasta == 0)
                 {
-                    temp.Add(partia_cards.Value);
+                    kandydaci.Add(partia_cards.Value);
                 }
             }
-            if (temp.Count > 0)
+            if (kandydaci.Count > 0)
             {
-                temp = temp.OrderBy(x => x.sila).ToList();
-                Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.karty.Add(temp.ElementAt(0).id, temp.ElementAt(0));
-                temp.ElementAt(0).id_miasta = Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.id;
-                string temp4 = string.Empty;
+                kandydaci = kandydaci.OrderBy(x => x.sila).ToList();
+                Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.karty.Add(kandydaci.ElementAt(0).id, kandydaci.ElementAt(0));
+                kandydaci.ElementAt(0).id_miasta = Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.id;
+                string wiadomosc = string.Empty;
                 if (DEMOCRACY_MENU.Language == "PL")
                 {
-                    temp4 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  umieszcza kartę: " + temp.ElementAt(0).name + " w " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
+                    wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  umieszcza kartę: " + kandydaci.ElementAt(0).name + " w " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
 
                 }
                 if (DEMOCRACY_MENU.Language == "EN")
                 {
-                    temp4 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  puts card: " + temp.ElementAt(0).name + " in " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
+                    wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  puts card: " + kandydaci.ElementAt(0).name + " in " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
                 }
-                Political_GameManager.message.Add(temp4);
+                Political_GameManager.message.Add(wiadomosc);
                 if (GameManager.t_view == "Message_Political")
                 {
                     message_political_initialize.create = true;
@@ -1547,43 +1543,43 @@ public class Political_Controller_Game : MonoBehaviour
 
         if (Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.typ == 2 || Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.typ == 1)
         {
-            bool temp2 = false;
+            bool ma_karte_w_miescie = false;
             foreach (var karta in Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.karty)
             {
                 if (karta.Value.id_parti == Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.id)
                 {
-                    temp2 = true;
+                    ma_karte_w_miescie = true;
                 }
             }
 
-            if (!temp2)
+            if (!ma_karte_w_miescie)
             {
-                Miasta temp3 = Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value;
+                Miasta miasto = Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value;
                 foreach (var partia_cards in Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards)
                 {
-                    if (partia_cards.Value.sila > temp3.power - 2 && partia_cards.Value.id_miasta == 0)
+                    if (partia_cards.Value.sila > miasto.power - 2 && partia_cards.Value.id_miasta == 0)
                     {
-                        temp.Add(partia_cards.Value);
+                        kandydaci.Add(partia_cards.Value);
                     }
                 }
-                if (temp.Count > 0)
+                if (kandydaci.Count > 0)
                 {
-                    temp = temp.OrderByDescending(x => x.sila).ToList();
+                    kandydaci = kandydaci.OrderByDescending(x => x.sila).ToList();
 
-                    Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.karty.Add(temp.ElementAt(0).id, temp.ElementAt(0));
-                    temp.ElementAt(0).id_miasta = Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.id;
-                    string temp4 = string.Empty;
+                    Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.karty.Add(kandydaci.ElementAt(0).id, kandydaci.ElementAt(0));
+                    kandydaci.ElementAt(0).id_miasta = Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.id;
+                    string wiadomosc = string.Empty;
                     if (DEMOCRACY_MENU.Language == "PL")
                     {
-                        temp4 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  umieszcza kartę: " + temp.ElementAt(0).name + " w " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
+                        wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  umieszcza kartę: " + kandydaci.ElementAt(0).name + " w " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
 
                     }
                     if (DEMOCRACY_MENU.Language == "EN")
                     {
-                        temp4  = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  puts card: "+ temp.ElementAt(0).name + " w " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
+                        wiadomosc  = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  puts card: "+ kandydaci.ElementAt(0).name + " w " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
 
                     }
-                    Political_GameManager.message.Add(temp4);
+                    Political_GameManager.message.Add(wiadomosc);
                     if (GameManager.t_view == "Message_Political")
                     {
                         message_political_initialize.create = true;
@@ -1607,18 +1603,18 @@ public class Political_Controller_Game : MonoBehaviour
                             Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.dodane_wplywy += 10;
                             Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.u1 = true;
 
-                            string temp4 = string.Empty;
+                            string wiadomosc = string.Empty;
                             if (DEMOCRACY_MENU.Language == "PL")
                             {
-                                temp4 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  ulepsza kartę: " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
+                                wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  ulepsza kartę: " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
 
                             }
                             if (DEMOCRACY_MENU.Language == "EN")
                             {
-                                temp4 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  improves the card: " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
+                                wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  improves the card: " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
 
                             }
-                            Political_GameManager.message.Add(temp4);
+                            Political_GameManager.message.Add(wiadomosc);
                             if (GameManager.t_view == "Message_Political")
                             {
                                 message_political_initialize.create = true;
@@ -1632,16 +1628,16 @@ public class Political_Controller_Game : MonoBehaviour
                             Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.wplywy -= 20;
                             Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.dodane_wplywy += 20;
                             Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.u2 = true;
-                            string temp4 = string.Empty;
+                            string wiadomosc = string.Empty;
                             if (DEMOCRACY_MENU.Language == "PL")
                             {
-                                temp4 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  ulepsza kartę: " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
+                                wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  ulepsza kartę: " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
                             }
                             if (DEMOCRACY_MENU.Language == "EN")
                             {
-                                temp4 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  improves the card: " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
+                                wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  improves the card: " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
                             }
-                            Political_GameManager.message.Add(temp4);
+                            Political_GameManager.message.Add(wiadomosc);
                             if (GameManager.t_view == "Message_Political")
                             {
                                 message_political_initialize.create = true;
@@ -1657,17 +1653,17 @@ public class Political_Controller_Game : MonoBehaviour
                             Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.wplywy -= 30;
                             Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.dodane_wplywy += 30;
                             Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.u3 = true;
-                            string temp4 = string.Empty;
+                            string wiadomosc = string.Empty;
                             if (DEMOCRACY_MENU.Language == "PL")
                             {
-                                temp4 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  ulepsza kartę: " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
+                                wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  ulepsza kartę: " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
                             }
                             if (DEMOCRACY_MENU.Language == "EN")
                             {
-                                temp4 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  improves the card: " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
+                                wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  improves the card: " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
 
                             }
-                            Political_GameManager.message.Add(temp4);
+                            Political_GameManager.message.Add(wiadomosc);
                             if (GameManager.t_view == "Message_Political")
                             {
                                 message_political_initialize.create = true;
@@ -1685,17 +1681,17 @@ public class Political_Controller_Game : MonoBehaviour
                             Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.wplywy -= 40;
                             Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.dodane_wplywy += 40;
                             Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.u4 = true;
-                            string temp4 = string.Empty;
+                            string wiadomosc = string.Empty;
                             if (DEMOCRACY_MENU.Language == "PL")
                             {
-                                temp4 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  ulepsza kartę: " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
+                                wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  ulepsza kartę: " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
                             }
                             if (DEMOCRACY_MENU.Language == "EN")
                             {
-                                temp4 = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  improves the card: " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
+                                wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  improves the card: " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
 
                             }
-                            Political_GameManager.message.Add(temp4);
+                            Political_GameManager.message.Add(wiadomosc);
                             if (GameManager.t_view == "Message_Political")
                             {
                                 message_political_initialize.create = true;
@@ -1712,12 +1708,12 @@ public class Political_Controller_Game : MonoBehaviour
     public void colorset()
     {
         colors_miasta_niezalezne();
-        int temp5 = 1;
+        int numer = 1;
         foreach (var miasto in Political_GameManager.miasta)
         {
             if (miasto.Value.typ != 4)
             {
-                if (temp5 == 1)
+                if (numer == 1)
                 {
                     if (miasto.Value.owner_id > 0)
                     {
@@ -1725,7 +1721,7 @@ public class Political_Controller_Game : MonoBehaviour
                     }
 
                 }
-                else if (temp5 == 2)
+                else if (numer == 2)
                 {
                     if (miasto.Value.owner_id > 0)
                     {
@@ -1733,7 +1729,7 @@ public class Political_Controller_Game : MonoBehaviour
                     }
 
                 }
-                else if (temp5 == 3)
+                else if (numer == 3)
                 {
                     if (miasto.Value.owner_id > 0)
                     {
@@ -1741,7 +1737,7 @@ public class Political_Controller_Game : MonoBehaviour
                     }
 
                 }
-                else if (temp5 == 4)
+                else if (numer == 4)
                 {
                     if (miasto.Value.owner_id > 0)
                     {
@@ -1749,7 +1745,7 @@ public class Political_Controller_Game : MonoBehaviour
                     }
 
                 }
-                else if (temp5 == 5)
+                else if (numer == 5)
                 {
                     if (miasto.Value.owner_id > 0)
                     {
@@ -1757,7 +1753,7 @@ public class Political_Controller_Game : MonoBehaviour
                     }
 
                 }
-                else if (temp5 == 6)
+                else if (numer == 6)
                 {
                     if (miasto.Value.owner_id > 0)
                     {
@@ -1765,7 +1761,7 @@ public class Political_Controller_Game : MonoBehaviour
                     }
 
                 }
-                else if (temp5 == 7)
+                else if (numer == 7)
                 {
                     if (miasto.Value.owner_id > 0)
                     {
@@ -1773,7 +1769,7 @@ public class Political_Controller_Game : MonoBehaviour
                     }
 
                 }
-                else if (temp5 == 8)
+                else if (numer == 8)
                 {
                     if (miasto.Value.owner_id > 0)
                     {
@@ -1781,7 +1777,7 @@ public class Political_Controller_Game : MonoBehaviour
                     }
 
                 }
-                else if (temp5 == 9)
+                else if (numer == 9)
                 {
                     if (miasto.Value.owner_id > 0)
                     {
@@ -1789,7 +1785,7 @@ public class Political_Controller_Game : MonoBehaviour
                     }
 
                 }
-                else if (temp5 == 10)
+                else if (numer == 10)
                 {
                     if (miasto.Value.owner_id > 0)
                     {
@@ -1797,7 +1793,7 @@ public class Political_Controller_Game : MonoBehaviour
                     }
 
                 }
-                else if (temp5 == 11)
+                else if (numer == 11)
                 {
                     if (miasto.Value.owner_id > 0)
                     {
@@ -1805,7 +1801,7 @@ public class Political_Controller_Game : MonoBehaviour
                     }
 
                 }
-                else if (temp5 == 12)
+                else if (numer == 12)
                 {
                     if (miasto.Value.owner_id > 0)
                     {
@@ -1813,7 +1809,7 @@ public class Political_Controller_Game : MonoBehaviour
                     }
 
                 }
-                else if (temp5 == 13)
+                else if (numer == 13)
                 {
                     if (miasto.Value.owner_id > 0)
                     {
@@ -1821,7 +1817,7 @@ public class Political_Controller_Game : MonoBehaviour
                     }
 
                 }
-                else if (temp5 == 14)
+                else if (numer == 14)
                 {
                     if (miasto.Value.owner_id > 0)
                     {
@@ -1829,7 +1825,7 @@ public class Political_Controller_Game : MonoBehaviour
                     }
 
                 }
-                else if (temp5 == 15)
+                else if (numer == 15)
                 {
                     if (miasto.Value.owner_id > 0)
                     {
@@ -1837,14 +1833,14 @@ public class Political_Controller_Game : MonoBehaviour
                     }
 
                 }
-                temp5++;
+                numer++;
             }         
 
         }
     }
     public void colors_miasta_niezalezne()
     {
-        int temp5 = 1;
+        int numer = 1;
         Color32 color_miasta_n;
         color_miasta_n = new Color32(176, 23, 31, 255);
         foreach (var miasto in Political_GameManager.miasta)
@@ -1853,84 +1849,84 @@ public class Political_Controller_Game : MonoBehaviour
             {          
                 if (miasto.Value.typ == 3)
                 {
-                    if (temp5 == 1)
+                    if (numer == 1)
                     {
                         k1.color = color_miasta_n;
                     }
 
-                    else if (temp5 == 2)
+                    else if (numer == 2)
                     {
                         k2.color = color_miasta_n;
                     }
 
-                    else if (temp5 == 3)
+                    else if (numer == 3)
                     {
                         k3.color = color_miasta_n;
                     }
 
-                    else if (temp5 == 4)
+                    else if (numer == 4)
                     {
                         k4.color = color_miasta_n;
                     }
 
-                    else if (temp5 == 5)
+                    else if (numer == 5)
                     {
                         k5.color = color_miasta_n;
                     }
 
-                    else if (temp5 == 6)
+                    else if (numer == 6)
                     {
                         k6.color = color_miasta_n;
                     }
 
-                    else if (temp5 == 7)
+                    else if (numer == 7)
                     {
                         k7.color = color_miasta_n;
                     }
 
-                    else if (temp5 == 8)
+                    else if (numer == 8)
                     {
                         k8.color = color_miasta_n;
                     }
 
-                    else if (temp5 == 9)
+                    else if (numer == 9)
                     {
                         k9.color = color_miasta_n;
                     }
 
-                    else if (temp5 == 10)
+                    else if (numer == 10)
                     {
                         k10.color = color_miasta_n;
                     }
 
-                    else if (temp5 == 11)
+                    else if (numer == 11)
                     {
                         k11.color = color_miasta_n;
                     }
 
-                    else if (temp5 == 12)
+                    else if (numer == 12)
                     {
                         k12.color = color_miasta_n;
                     }
 
-                    else if (temp5 == 13)
+                    else if (numer == 13)
                     {
                         k13.color = color_miasta_n;
                     }
 
-                    else if (temp5 == 14)
+                    else if (numer == 14)
                     {
                         k14.color = color_miasta_n;
                     }
 
-                    else if (temp5 == 15)
+                    else if (numer == 15)
                     {
                         k15.color = color_miasta_n;
                     }
 
                     
                 }
-                temp5++;
+                numer++;
             }
 
         }

@@ -19,7 +19,7 @@ public partial class Political_GameManager : MonoBehaviour
 	public static int id_parti = 0;
 	public static int selected_id = 0;
 	public static int city_id;
-	public static int temp;
+	public static int card_info_id;
 
 	public static List<string> message = new List<string> ();
 	public static Dictionary<int, Partia> partie = new Dictionary<int, Partia> ();

@@ -27,7 +27,7 @@ namespace Prinovio.Examples{
 		}
 		public void click()
 		{
-			Political_GameManager.temp=Convert.ToInt32(id.text);
+			Political_GameManager.card_info_id=Convert.ToInt32(id.text);
 		}
         public void show_popup()
 		{
