@@ -311,8 +311,8 @@ public class Menu_political : MonoBehaviour {
     public void politycy_off() {
         poup_select_politic.SetActive(false);
         cards_initialize_in_select.exit = true;
-        int oo;
-        int ii = 0;
+        int ilosc_kart;
+        int id_usuwanej = 0;
 
         if (Political_GameManager.selected_id != 0 && Political_GameManager.partie[Political_GameManager.id_parti].cards.ContainsKey(Political_GameManager.selected_id))  //zabezpiecznie przed wyjściem bez wybrania
         {
@@ -321,21 +321,21 @@ public class Menu_political : MonoBehaviour {
                 Political_GameManager.miasta[Political_GameManager.partie[Political_GameManager.id_parti].cards[Political_GameManager.selected_id].id_miasta].karty.Remove(Political_GameManager.partie[Political_GameManager.id_parti].cards[Political_GameManager.selected_id].id);
             } //usunięcie karty z miasta
 
-            oo = Political_GameManager.miasta.ElementAt(Political_GameManager.partie[Political_GameManager.id_parti].pozycja_karta).Value.karty.Count; //wyłuskanie ilości kart w mieście
-            ii = 0; // ustawiam, ze nie usuwam nic
+            ilosc_kart = Political_GameManager.miasta.ElementAt(Political_GameManager.partie[Political_GameManager.id_parti].pozycja_karta).Value.karty.Count; //wyłuskanie ilości kart w mieście
+            id_usuwanej = 0; // ustawiam, ze nie usuwam nic
 
-            for (int tt = 0; tt < oo; tt++)  //pętla ogólna wykonywana do wyłuskanej ilości kart
+            for (int i = 0; i < ilosc_kart; i++)  //pętla ogólna wykonywana do wyłuskanej ilości kart
 
             {
-                foreach (KeyValuePair<int, Card> pair3 in Political_GameManager.partie[Political_GameManager.id_parti].cards)  // karty partii
+                foreach (KeyValuePair<int, Card> pair in Political_GameManager.partie[Political_GameManager.id_parti].cards)  // karty partii
 
                 {
-                    if (Political_GameManager.miasta.ElementAt(Political_GameManager.partie[Political_GameManager.id_parti].pozycja_karta).Value.karty.ElementAt(tt).Value.id == pair3.Value.id)
-                    {ii = pair3.Value.id;}
+                    if (Political_GameManager.miasta.ElementAt(Political_GameManager.partie[Political_GameManager.id_parti].pozycja_karta).Value.karty.ElementAt(i).Value.id == pair.Value.id)
+                    {id_usuwanej = pair.Value.id;}
                 }
             }
-            Political_GameManager.miasta.ElementAt(Political_GameManager.partie[Political_GameManager.id_parti].pozycja_karta).Value.karty.Remove(ii); // usuwam kartę partii z tego miasta
-            if (Political_GameManager.cards.ContainsKey(ii)) { Political_GameManager.cards[ii].id_miasta = 0; Political_GameManager.cards[ii].free = true; } //ustawiam wolna karta tak jak usunelem 
+            Political_GameManager.miasta.ElementAt(Political_GameManager.partie[Political_GameManager.id_parti].pozycja_karta).Value.karty.Remove(id_usuwanej); // usuwam kartę partii z tego miasta
+            if (Political_GameManager.cards.ContainsKey(id_usuwanej)) { Political_GameManager.cards[id_usuwanej].id_miasta = 0; Political_GameManager.cards[id_usuwanej].free = true; } //ustawiam wolna karta tak jak usunelem 
 
          
             Political_GameManager.partie[Political_GameManager.id_parti].cards[Political_GameManager.selected_id].selected = false; //ustawiam, ze karta nie jest zaznaczona
@@ -348,21 +348,21 @@ public class Menu_political : MonoBehaviour {
             // dodaję tą kartę partii do miasta
 
             
-            string ss = string.Empty; //pole informacyjne message
+            string wiadomosc = string.Empty; //pole informacyjne message
             
             
             if (DEMOCRACY_MENU.Language == "PL")
-            {ss = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  umieszcza kartę: " + Political_GameManager.partie[Political_GameManager.id_parti].cards[Political_GameManager.selected_id].name
+            {wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  umieszcza kartę: " + Political_GameManager.partie[Political_GameManager.id_parti].cards[Political_GameManager.selected_id].name
             + " w " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name; //dalsza część statusu
             }
 
             if (DEMOCRACY_MENU.Language == "EN")
             {
-                ss = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  puts card: " + Political_GameManager.partie[Political_GameManager.id_parti].cards[Political_GameManager.selected_id].name
+                wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  puts card: " + Political_GameManager.partie[Political_GameManager.id_parti].cards[Political_GameManager.selected_id].name
                 + " in " + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name; //dalsza część statusu
             }
 
-            Political_GameManager.message.Add(ss);
+            Political_GameManager.message.Add(wiadomosc);
 
             if (GameManager.t_view == "Message_Political") { message_political_initialize.create = true; };
         } //czyszczenie wybranej karty
@@ -386,13 +386,13 @@ public class Menu_political : MonoBehaviour {
 
     public int sila_count() //licznik siły kart - na górze
      {
-        int ii = 0;
+        int suma = 0;
 
         foreach (KeyValuePair<int, Card> pair in Political_GameManager.partie[Political_GameManager.id_parti].cards) // karty partii gracza
         {
-            ii = ii + pair.Value.sila; //suma sił kart
+            suma = suma + pair.Value.sila; //suma sił kart
         }
-        return ii; 
+        return suma; 
     }
 
     public void ulepsz_click() //popup ulepszania -> zabezpieczenia miast
@@ -426,14 +426,14 @@ public class Menu_political : MonoBehaviour {
         GameSave.current.free_card = Political_GameManager.free_card;
         GameSave.current.message = Political_GameManager.message;
         GameSave.current.miasta = Political_GameManager.miasta;
-        PartiaSave tt;
+        PartiaSave zapis;
 
         foreach (KeyValuePair<int, Partia> pair in Political_GameManager.partie)
         {
-            tt = new PartiaSave();
-            tt.kopiuj(pair.Value);
+            zapis = new PartiaSave();
+            zapis.kopiuj(pair.Value);
             print(pair.Value.name);
-            GameSave.current.partie.Add(tt.id,tt);
+            GameSave.current.partie.Add(zapis.id,zapis);
         }
         GameSave.current.actual_player = Political_GameManager.actual_player;
         GameSave.current.MAX_ROUND = Political_GameManager.MAX_ROUND;
