@@ -43,8 +43,8 @@ namespace Prinovio.Examples{
 			
 		
 		}
-		public string platform_value_to_string(int step6_select) {
-			switch (step6_select) {
+		public string platform_value_to_string(int platforma) {
+			switch (platforma) {
 			case (1):
 				return "PC";
 			case (2):
