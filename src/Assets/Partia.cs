@@ -72,7 +72,7 @@ public class Partia {
     public string poparcie_view()
     {
         double pop = 0;//procentowy udział
-        foreach (KeyValuePair<int, Partia> pair2 in Political_GameManager.partie){ pop = pop + pair2.Value.poparcie + pair2.Value.dodatek;}
+        foreach (KeyValuePair<int, Partia> pair in Political_GameManager.partie){ pop = pop + pair.Value.poparcie + pair.Value.dodatek;}
         double ppc = 0;
 
         ppc  = System.Convert.ToDouble(poparcie + dodatek) / pop * 100;
@@ -90,9 +90,9 @@ public class Partia {
     {
 
         double pop = 0;
-        foreach (KeyValuePair<int, Partia> pair2 in Political_GameManager.partie)
+        foreach (KeyValuePair<int, Partia> pair in Political_GameManager.partie)
         {
-            pop = pop + pair2.Value.wynik_wybory;
+            pop = pop + pair.Value.wynik_wybory;
         }
 
         double ppc = 0;

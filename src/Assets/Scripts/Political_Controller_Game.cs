@@ -114,9 +114,9 @@ public class Political_Controller_Game : MonoBehaviour
             partia.Value.cards = partia.Value.cards.OrderByDescending(x => x.Value.sila).ToDictionary(x => x.Key, x => x.Value);
             partia.Value.poparcie = 0;
            
-                foreach (var city in partia.Value.cards)
+                foreach (var karta in partia.Value.cards)
             {
-                partia.Value.poparcie += city.Value.sila;
+                partia.Value.poparcie += karta.Value.sila;
             }
             partia.Value.poparcie += partia.Value.dodatek;
             if (partia.Value.moja)
@@ -489,9 +489,9 @@ public class Political_Controller_Game : MonoBehaviour
         foreach (var partia in Political_GameManager.partie)
         {
             partia.Value.poparcie = 0;
-            foreach (var city in partia.Value.cards)
+            foreach (var karta in partia.Value.cards)
             {
-                partia.Value.poparcie += city.Value.sila;
+                partia.Value.poparcie += karta.Value.sila;
             }
             partia.Value.poparcie += partia.Value.dodatek;
         }
@@ -549,9 +549,9 @@ public class Political_Controller_Game : MonoBehaviour
         foreach (var partia in Political_GameManager.partie)
         {
             partia.Value.poparcie = 0;
-            foreach (var city in partia.Value.cards)
+            foreach (var karta in partia.Value.cards)
             {
-                partia.Value.poparcie += city.Value.sila;
+                partia.Value.poparcie += karta.Value.sila;
             }
             partia.Value.poparcie += partia.Value.dodatek;
         }

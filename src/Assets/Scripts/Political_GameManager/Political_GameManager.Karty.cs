@@ -7,9 +7,9 @@ public partial class Political_GameManager : MonoBehaviour
 	{
 
 		
-		foreach (KeyValuePair<int, Card> text in DEMOCRACY_MENU.cards)
+		foreach (KeyValuePair<int, Card> karta in DEMOCRACY_MENU.cards)
 		{
-			cards.Add(text.Value.id, text.Value);
+			cards.Add(karta.Value.id, karta.Value);
 		}
 		foreach (Card d in DEMOCRACY_MENU.free_card)
 		{

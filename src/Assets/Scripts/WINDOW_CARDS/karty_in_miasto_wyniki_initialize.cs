@@ -42,9 +42,9 @@ public class karty_in_miasto_wyniki_initialize : MonoBehaviour {
 		
 		
 	
-		foreach(Card pair in Political_GameManager.miasta[Political_GameManager.city_id].wyniki)  
+		foreach(Card karta in Political_GameManager.miasta[Political_GameManager.city_id].wyniki)  
 		{  
-		Political_GameManager.temp_card.Add(pair.id,pair);
+		Political_GameManager.temp_card.Add(karta.id,karta);
 				
 
 

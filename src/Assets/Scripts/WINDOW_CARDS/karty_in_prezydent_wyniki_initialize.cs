@@ -42,9 +42,9 @@ public class karty_in_prezydent_wyniki_initialize : MonoBehaviour {
 	public void card_to_temp(){
 		Political_GameManager.temp_card.Clear ();
 
-		foreach(Card pair in Political_GameManager.miasta.ElementAt(0).Value.wyniki)  
+		foreach(Card karta in Political_GameManager.miasta.ElementAt(0).Value.wyniki)  
 		{  
-			Political_GameManager.temp_card.Add(pair.id,pair);
+			Political_GameManager.temp_card.Add(karta.id,karta);
 		}
 	}
 }
