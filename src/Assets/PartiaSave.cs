@@ -16,7 +16,7 @@ public class PartiaSave
     public int wyniki_to_view; 
     public bool new_card;
     public int wynik_wybory;
-    public bool win; //czy okrešļony kandydat wygrał wybory?
+    public bool win; //czy określony kandydat wygrał wybory?
     public bool select;
     public int dodatek;
     public int wygrane_wybory;

@@ -11,8 +11,7 @@ public class PozycjaXY
 
     public Vector3 get()
     {
-        Vector3 pozycja = new Vector3(x, y);
-        return pozycja;
+        return new Vector3(x, y);
     }
 
 

@@ -5,7 +5,6 @@ using UnityEngine.SceneManagement;
 // C# SCRYPT UPRZĄDZA USTAWIENIAMI POCZĄTKOWYMI GRY NA MAPIE ŚWIATA
 
 
-//w tej czesci tworzenia listy kart
 public partial class Political_GameManager : MonoBehaviour
 {   
     void CreateMiastaUK2()
