@@ -288,7 +288,7 @@ public class Political_Controller_Game : MonoBehaviour
 
     public void losowanie()
     {
-        rnd = Random.Range(1, 6);
+        rnd = Random.Range(1, 7);
 
         rzut_liczba.text = rnd.ToString();
     }
@@ -1162,7 +1162,7 @@ public class Political_Controller_Game : MonoBehaviour
         {
             int nr_karty;
             string wiadomosc = "  ";
-            nr_karty = Random.Range(0, Political_GameManager.partie[Political_GameManager.id_parti].cards.Count - 1);
+            nr_karty = Random.Range(0, Political_GameManager.partie[Political_GameManager.id_parti].cards.Count);
             if (DEMOCRACY_MENU.Language == "PL")
             {
                 wiadomosc = "\n" + Political_GameManager.partie[Political_GameManager.id_parti].cards.ElementAt(nr_karty).Value.name.ToUpper() + "  ZYSKUJE DODATKOWY PUNKT SIŁY POLITYCZNEJ";
@@ -1192,7 +1192,7 @@ public class Political_Controller_Game : MonoBehaviour
         {
             int nr_karty;
             string wiadomosc = string.Empty;
-            nr_karty = Random.Range(0, Political_GameManager.partie[Political_GameManager.id_parti].cards.Count - 1);
+            nr_karty = Random.Range(0, Political_GameManager.partie[Political_GameManager.id_parti].cards.Count);
             if (DEMOCRACY_MENU.Language == "PL")
             {
                 wiadomosc = "\n" + Political_GameManager.partie[Political_GameManager.id_parti].cards.ElementAt(nr_karty).Value.name.ToUpper() + "  TRACI PUNKT SIŁY POLITYCZNEJ";
@@ -1294,7 +1294,7 @@ public class Political_Controller_Game : MonoBehaviour
                     wiadomosc = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.leader_name + " ( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " )  is on the card:" + Political_GameManager.miasta.ElementAt(Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.pozycja_karta).Value.name;
                 }
                 Political_GameManager.message.Add(wiadomosc);
-                if (rnd < 2)
+                if (temp < 2)
                 {
                     if (DEMOCRACY_MENU.Language == "PL")
                     {
@@ -1311,7 +1311,7 @@ public class Political_Controller_Game : MonoBehaviour
                     Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.poparcie = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.poparcie - 4;
                 }
 
-                if (rnd == 2 || rnd == 3)
+                if (temp == 2 || temp == 3)
                 {
                     if (DEMOCRACY_MENU.Language == "PL")
                     {
@@ -1327,13 +1327,13 @@ public class Political_Controller_Game : MonoBehaviour
                     Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.poparcie = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.poparcie + 4;
 
                 }
-                if (rnd == 4 || rnd == 5)
+                if (temp == 4 || temp == 5)
                 {
                     if (Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.Count > 0)
                     {
                         int nr_karty;
                         string wiadomosc_karty = string.Empty;
-                        nr_karty = Random.Range(0, Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.Count - 1);
+                        nr_karty = Random.Range(0, Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.Count);
                         if (DEMOCRACY_MENU.Language == "PL")
                         {
                             wiadomosc_karty = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ElementAt(nr_karty).Value.name + "( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " ) traci punkt siły politycznej";
@@ -1352,21 +1352,21 @@ public class Political_Controller_Game : MonoBehaviour
                         Political_GameManager.message.Add(wiadomosc_karty);
                     }
                 }
-                if (rnd == 6 || rnd == 7)
+                if (temp == 6 || temp == 7)
                 {
                     if (Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.Count > 0)
                     {
                         int nr_karty;
                         string wiadomosc_karty = string.Empty;
-                        nr_karty = Random.Range(0, Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.Count - 1);
+                        nr_karty = Random.Range(0, Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.Count);
                         if (DEMOCRACY_MENU.Language == "PL")
                         {
-                            wiadomosc_karty = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ElementAt(nr_karty).Value.name + "( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " ) traci punkt siły politycznej";
+                            wiadomosc_karty = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ElementAt(nr_karty).Value.name + "( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " ) zyskuje punkt siły politycznej";
                         }
 
                         if (DEMOCRACY_MENU.Language == "EN")
                         {
-                            wiadomosc_karty = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ElementAt(nr_karty).Value.name + "( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " ) loses a point of political power";
+                            wiadomosc_karty = Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ElementAt(nr_karty).Value.name + "( " + Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.name + " ) gains a point of political power";
                         }
 
                         if (Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ElementAt(nr_karty).Value.sila < 10)
@@ -1444,7 +1444,7 @@ public class Political_Controller_Game : MonoBehaviour
             if (Political_GameManager.free_card.Count > 0)
             {
                 Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.new_card = false;
-                losowa_karta = Random.Range(0, Political_GameManager.free_card.Count - 1);
+                losowa_karta = Random.Range(0, Political_GameManager.free_card.Count);
                 Card karta = Political_GameManager.free_card.ElementAt(losowa_karta);
                 if (!Political_GameManager.partie.ElementAt(Political_GameManager.actual_player).Value.cards.ContainsKey(Political_GameManager.free_card.ElementAt(losowa_karta).id))
                 {
@@ -1477,7 +1477,7 @@ public class Political_Controller_Game : MonoBehaviour
     public bool szukaj()
     {
 
-        losowa_karta = Random.Range(0, Political_GameManager.cards.Count - 1);
+        losowa_karta = Random.Range(0, Political_GameManager.cards.Count);
 
 
 
@@ -1485,7 +1485,7 @@ public class Political_Controller_Game : MonoBehaviour
         {
             foreach (var card in partia.Value.cards)
             {
-                if (partia.Value.id == Political_GameManager.cards.ElementAt(losowa_karta).Value.id)
+                if (card.Value.id == Political_GameManager.cards.ElementAt(losowa_karta).Value.id)
                 {
                     return false;
                 }

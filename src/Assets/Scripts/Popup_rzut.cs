@@ -9,7 +9,7 @@ public class Popup_rzut : MonoBehaviour
 	public Text rzut_liczba;
 
 	public void Update(){
-		rnd = UnityEngine.Random.Range(0, 6);
+		rnd = UnityEngine.Random.Range(1, 7);
 		rzut_liczba.text = rnd.ToString();
 	}
 

@@ -354,7 +354,7 @@ public partial class Political_GameManager : MonoBehaviour {
 		pozycja = new Pozycja (Karta5_position6.transform.position.x, Karta5_position6.transform.position.y);
 		miasto.pozycje.Add(pozycja);
 		
-		miasto = new Miasta ("20. Ministry of the Interior","Münster", 8, 3) ;
+		miasto = new Miasta ("20. Ministry of the Interior","Ministry of the Interior", 8, 3) ;
 		miasta.Add (miasto.id, miasto);
 		
 		pozycja = new Pozycja (Karta5_position1.transform.position.x, Karta5_position1.transform.position.y);

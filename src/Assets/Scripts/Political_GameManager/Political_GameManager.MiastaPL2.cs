@@ -201,7 +201,7 @@ public partial class Political_GameManager : MonoBehaviour
         {
             miasto.name = "12. Event";
         }
-        miasto = new Miasta("13. Rzeszów", "pruszkow", 5, 2);
+        miasto = new Miasta("13. Rzeszów", "rzeszow", 5, 2);
         miasta.Add(miasto.id, miasto);
         pozycja = new Pozycja(Karta5_position1.transform.position.x, Karta5_position1.transform.position.y);
         miasto.pozycje.Add(pozycja);
