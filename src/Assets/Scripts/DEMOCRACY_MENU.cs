@@ -338,7 +338,7 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 	}
 
 	public bool AddRandomComputerParty(){
-		int rnd = Random.Range (0, partie_kraju.Count-1);
+		int rnd = Random.Range (0, partie_kraju.Count);
 		foreach(KeyValuePair<int,Partia> partia in PartieDoGry){
 			if(partie_kraju.ElementAt (rnd).Value.name == partia.Value.name){
 				return false;
@@ -1111,7 +1111,7 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 	
 	public int AddCardsToParties(int IdParti){
 		int sila;
-		int cardRND = Random.Range(0,free_card.Count-1);
+		int cardRND = Random.Range(0,free_card.Count);
 		PartieDoGry[IdParti].cards.Add(free_card.ElementAt(cardRND).id, free_card.ElementAt(cardRND));
 		sila = free_card.ElementAt(cardRND).sila;
 		free_card.ElementAt(cardRND).id_parti = IdParti;
@@ -1406,6 +1406,7 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 					header.text = "PLAYER 2: CHOOSE THE POLITICAL PARTIES";
 				}
 				ColorPanel = new Color32(0, 0, 92, 255);
+				pop_new_game_panel.color = ColorPanel;
 				if(p2.name == "q"){
 					pop_new_game_partia.sprite = Resources.Load<Sprite>("partie/"+ partie_temp.ElementAt(0).Value.logo);
 				} else {
@@ -1434,6 +1435,7 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 					header.text = "PLAYER 3: CHOOSE THE POLITICAL PARTIES";
 				}
 				ColorPanel = new Color32(0, 0, 112, 255);
+				pop_new_game_panel.color = ColorPanel;
 				if(p3.name == "q"){
 					pop_new_game_partia.sprite = Resources.Load<Sprite>("partie/"+ partie_temp.ElementAt(0).Value.logo);
 				} else {
@@ -1461,6 +1463,7 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 					header.text = "PLAYER 4: CHOOSE THE POLITICAL PARTIES";
 				}
 				ColorPanel = new Color32(0, 0, 132, 255);
+				pop_new_game_panel.color = ColorPanel;
 				if(p4.name == "q"){
 					pop_new_game_partia.sprite = Resources.Load<Sprite>("partie/"+ partie_temp.ElementAt(0).Value.logo);
 				} else {
@@ -1488,6 +1491,7 @@ public class DEMOCRACY_MENU : MonoBehaviour {
 					header.text = "PLAYER 5: CHOOSE THE POLITICAL PARTIES";
 				}
 				ColorPanel = new Color32(0, 0, 152, 255);
+				pop_new_game_panel.color = ColorPanel;
 				if(p5.name == "q"){
 					pop_new_game_partia.sprite = Resources.Load<Sprite>("partie/"+ partie_temp.ElementAt(0).Value.logo);
 				} else {
